@@ -4,22 +4,11 @@ using Aspose.Cells;
 using Aspose.Cells.Rendering;
 using Aspose.Html;
 using Aspose.Html.Converters;
-using Aspose.Html.Drawing;
 using Aspose.Html.Rendering;
-using Aspose.Html.Rendering.Image;
-using Aspose.Html.Rendering.Pdf;
 using Aspose.Imaging;
-using Aspose.Imaging.ColorQuantization;
-using Aspose.Imaging.FileFormats.Ico;
-using Aspose.Imaging.FileFormats.Tiff;
-using Aspose.Imaging.FileFormats.Tiff.Enums;
 using Aspose.Imaging.ImageOptions;
-using Aspose.Imaging.Masking.Options;
-using Aspose.Imaging.MultiPageFormats;
-using Aspose.Imaging.Shapes.SvgShapes;
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
-using Aspose.Pdf.Plugins;
 using Aspose.Pdf.Text;
 using Aspose.Slides;
 using Aspose.Slides.Export;
@@ -27,7 +16,6 @@ using Aspose.Words;
 using DocumentTools.Properties;
 using Gma.System.MouseKeyHook;
 using Microsoft.WindowsAPICodePack.Dialogs;
-using Microsoft.WindowsAPICodePack.Shell;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NTwain;
@@ -66,13 +54,26 @@ namespace DocumentTools
         private string ShowTabPageIcon = "on";
         private string ChromeDriverPath = "";
         public string ShowOpenTargetDialog = "on";
-        public string AddWaterMarkBackGroudImageFileName = string.Empty;
+        public string AddWaterMarkBackGroundImageFileName = string.Empty;
+        private static bool private_version = false;     //正式版: 关闭内部身份证号码生成
         public int FormWidth = 1037;
         public int FormHeight = 884;
         private string NowVersion = "正式版 V0.3.2";
         #endregion
 
         #region 内部方法
+        //按标签标题获取当前序号(隐藏标签后序号会变化)
+        private int GetTabPageIndex(string tabText)
+        {
+            for (int i = 0; i < MainTabPage.TabPages.Count; i++)
+            {
+                if (MainTabPage.TabPages[i].Text == tabText)
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
         //遍历写入序号
         private void OutPutListViewIndex()
         {

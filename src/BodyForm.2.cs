@@ -1,10 +1,5 @@
-using Aspose.BarCode.Common;
-using Aspose.Cells.Charts;
-using Aspose.Imaging.FileFormats.Wmf.ObjectRecords;
-using Aspose.Pdf.Operators;
 using Aspose.Words;
 using Aspose.Words.Drawing;
-using DocumentTools.Culture;
 using Microsoft.Win32;
 using NTwain.Data;
 using System;

@@ -15,7 +15,6 @@ using Aspose.Pdf.Text;
 using Aspose.Words.Saving;
 using Aspose.Slides.Export;
 using Aspose.BarCode.BarCodeRecognition;
-using Aspose.Cells.Charts;
 using NTwain.Data;
 using NTwain;
 using Gma.System.MouseKeyHook;
@@ -49,7 +48,7 @@ namespace DocumentTools
 				{
 					// The folder is chosen on the UI thread before the worker starts. The worker
 					// only reads the captured result.
-					var SavePaths = Util.ShwoSelectDialog(true, true, "", "");
+					var SavePaths = Util.ShowSelectDialog(true, true, "", "");
 					Task.Run(() =>
 					{
 						try
@@ -449,7 +448,7 @@ namespace DocumentTools
 			{
 				try
 				{
-					UI.ConvertStart(Word2EPUBFileList, ConvertWord2EpubStatusText, ConvertFileType.Word2Epub, ".epub", false, sender as Button);
+					UI.ConvertStart(Word2EPUBFileList, ConvertWord2EpubStatusText, ConvertFileType.Word2EPUB, ".epub", false, sender as Button);
 				}
 				catch (Exception ex)
 				{
@@ -487,7 +486,7 @@ namespace DocumentTools
 			{
 				try
 				{
-					UI.ConvertStart(EPUB2WORDFileList, ConvertEpub2WordStatusText, ConvertFileType.Epub2Word, ".docx", false, sender as Button);
+					UI.ConvertStart(EPUB2WORDFileList, ConvertEpub2WordStatusText, ConvertFileType.EPUB2Word, ".docx", false, sender as Button);
 				}
 				catch (NullReferenceException)
 				{
@@ -534,7 +533,7 @@ namespace DocumentTools
 			{
 				try
 				{
-					UI.ConvertStart(EPUB2PDFFileList, ConvertEPUB2PDFStatusText, ConvertFileType.Epub2Pdf, ".pdf", false, sender as Button);
+					UI.ConvertStart(EPUB2PDFFileList, ConvertEPUB2PDFStatusText, ConvertFileType.EPUB2Pdf, ".pdf", false, sender as Button);
 				}
 				catch (NullReferenceException)
 				{
@@ -663,10 +662,10 @@ namespace DocumentTools
 						string TempInfomation = Path.GetExtension(OriginFilePath) switch
 						{
 							".pdf" => Util.GetPdfVersion(OriginFilePath),
-							".doc" => Util.GetWordInfomation(OriginFilePath),
-							".docx" => Util.GetWordInfomation(OriginFilePath),
-							".xls" => Util.GetExcelInfomation(OriginFilePath),
-							".xlsx" => Util.GetExcelInfomation(OriginFilePath),
+							".doc" => Util.GetWordInformation(OriginFilePath),
+							".docx" => Util.GetWordInformation(OriginFilePath),
+							".xls" => Util.GetExcelInformation(OriginFilePath),
+							".xlsx" => Util.GetExcelInformation(OriginFilePath),
 							".ppt" => Util.GetPPtInformation(OriginFilePath),
 							".pptx" => Util.GetPPtInformation(OriginFilePath),
 							_ => "暂不支持获取该文件信息"
@@ -744,7 +743,7 @@ namespace DocumentTools
 		{
 			// FirstOrDefault gives null when the dialog is cancelled, so the cover path is then
 			// left unchanged.
-			string ImagePath = Util.ShwoSelectDialog(false, false, "图片文件", "*.jpg;*.jpeg;*.png;*.bmp").FirstOrDefault();
+			string ImagePath = Util.ShowSelectDialog(false, false, "图片文件", "*.jpg;*.jpeg;*.png;*.bmp").FirstOrDefault();
 			if (ImagePath != null && !string.IsNullOrEmpty(ImagePath))
 			{
 				Word2EpubConverImage.Text = ImagePath;
@@ -809,10 +808,11 @@ namespace DocumentTools
 		private void Html2pdf_button_set_chrome_path_Click(object sender, EventArgs e)
 		{
 			// The path is only stored when a file was actually chosen.
-			string ChromPath = Util.ShwoSelectDialog(false, false, "chrome浏览器", "*.exe").FirstOrDefault();
+			string ChromPath = Util.ShowSelectDialog(false, false, "chrome浏览器", "*.exe").FirstOrDefault();
 			if (ChromPath != string.Empty && ChromPath != null && ChromPath != null)
 			{
 				html2pdf_textbox_chromepath.Text = ChromPath;
+				menu_chrome_path.Text = ChromPath; //菜单中的路径随之更新，保存设置时写入ChromeDriverPath
 			}
 		}
 
@@ -834,7 +834,7 @@ namespace DocumentTools
 		private void SelectMss3_Click(object sender, EventArgs e)
 		{
 			// The file is chosen on the UI thread before the worker starts.
-			string Mss3Path = Util.ShwoSelectDialog(false, false, "MSS3文件", "*.mss3").FirstOrDefault();
+			string Mss3Path = Util.ShowSelectDialog(false, false, "MSS3文件", "*.mss3").FirstOrDefault();
 			Task.Run(() =>
 			{
 				try
@@ -914,7 +914,7 @@ namespace DocumentTools
 		/// <param name="e"></param>
 		private void SelectVotePic_Click(object sender, EventArgs e)
 		{
-			string FilePath = Util.ShwoSelectDialog(false, false, "图片文件", "*.jpg;*.bmp;*.png;*.tif;*.tiff").FirstOrDefault();
+			string FilePath = Util.ShowSelectDialog(false, false, "图片文件", "*.jpg;*.bmp;*.png;*.tif;*.tiff").FirstOrDefault();
 			if (FilePath != string.Empty && FilePath != null && FilePath != null)
 			{
 				// Setting ImageLocation loads the preview. The same path is later passed to
@@ -941,8 +941,8 @@ namespace DocumentTools
 			{
 				// 1033 is the en-US language identifier, so the English family name is stored
 				// whatever the system language is.
-				this.ReplaceWordFontSetting.FontName = FontSelectDialog.Font.FontFamily.GetName(1033);
-				this.ReplaceWordFontSetting.FontSize = FontSelectDialog.Font.Size;
+				ReplaceWordFontSetting.FontName = FontSelectDialog.Font.FontFamily.GetName(1033);
+				ReplaceWordFontSetting.FontSize = FontSelectDialog.Font.Size;
 			}
 		}
 

@@ -281,9 +281,9 @@ namespace DocumentTools
             DataTable BarCodeAutoSize = new DataTable();
             BarCodeAutoSize.Columns.Add("DisplayValue");
             BarCodeAutoSize.Columns.Add("RealValue");
-            BarCodeAutoSize.Rows.Add(new object[] { "无", AutoSizeMode.None });
-            BarCodeAutoSize.Rows.Add(new object[] { "自动", AutoSizeMode.Nearest });
-            BarCodeAutoSize.Rows.Add(new object[] { "手动调整", AutoSizeMode.Interpolation });
+            BarCodeAutoSize.Rows.Add(new object[] { "无", Aspose.BarCode.Generation.AutoSizeMode.None });
+            BarCodeAutoSize.Rows.Add(new object[] { "自动", Aspose.BarCode.Generation.AutoSizeMode.Nearest });
+            BarCodeAutoSize.Rows.Add(new object[] { "手动调整", Aspose.BarCode.Generation.AutoSizeMode.Interpolation });
 
             barcodeAutoSizeCombox.DataSource = BarCodeAutoSize;
             barcodeAutoSizeCombox.DisplayMember = "DisplayValue";

@@ -1,4 +1,3 @@
-using AutoUpdaterDotNET;
 using Aspose.BarCode.Generation;
 using NTwain;
 using NTwain.Data;
@@ -30,13 +29,6 @@ namespace DocumentTools
         public FileDropHandler FileDropper = new FileDropHandler();
         public bool NameReplaceMode = false;
         public JArray City_Json = new JArray() { };
-        public BodyForm()
-        {
-            MainForm = this;
-            InitializeComponent();
-
-
-        }
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.TabControl MainTabPage;
@@ -910,8 +902,9 @@ namespace DocumentTools
         private System.Windows.Forms.Button SetPauseTime;
         private System.Windows.Forms.Button OpenSystemUpdate;
         private System.Windows.Forms.TabPage TabPage_40;
-        internal System.Windows.Forms.ListView DALTEDOR_Report_ListView;
+        internal System.Windows.Forms.ListView VFSOFT_Report_ListView;
         private System.Windows.Forms.Button RefreshVFSOFTREPORT;
+        private System.Windows.Forms.Button ReleaseKMSAIO;
         private System.Windows.Forms.Label label154;
         private System.Windows.Forms.Button SelectExamFile;
         private System.Windows.Forms.TextBox ExamFileText;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AutoUpdaterDotNET;
 using System.Linq;
 using System.IO;
 using Microsoft.Win32;

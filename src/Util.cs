@@ -969,7 +969,42 @@ namespace DocumentTools
         }
         public static void ConvertExcel2Word(string DocumentFileName, string SaveDocumentFileName)
         {
-
+            // Each worksheet becomes its name on a line, then a table of its data range (A1 to the
+            // last row and column with data), cell by cell with the text the cell shows.
+            using (Aspose.Cells.Workbook TempWorkbook = new Aspose.Cells.Workbook(DocumentFileName))
+            {
+                Document TempWordDocument = new Document();
+                DocumentBuilder TempWordBuilder = new DocumentBuilder(TempWordDocument);
+                TempWordBuilder.Font.Name = "SimSun";
+                foreach (Aspose.Cells.Worksheet TempWorksheet in TempWorkbook.Worksheets)
+                {
+                    Aspose.Cells.Cells TempSheetCells = TempWorksheet.Cells;
+                    int MaxRow = TempSheetCells.MaxDataRow;
+                    int MaxColumn = TempSheetCells.MaxDataColumn;
+                    //工作表名称
+                    TempWordBuilder.Font.Size = 14;
+                    TempWordBuilder.Write(TempWorksheet.Name);
+                    TempWordBuilder.InsertParagraph();
+                    TempWordBuilder.Font.Size = 10;
+                    //空表只写名称
+                    if (MaxRow < 0)
+                    {
+                        continue;
+                    }
+                    TempWordBuilder.StartTable();
+                    for (int RowIndex = 0; RowIndex <= MaxRow; RowIndex++)
+                    {
+                        for (int ColumnIndex = 0; ColumnIndex <= MaxColumn; ColumnIndex++)
+                        {
+                            TempWordBuilder.InsertCell();
+                            TempWordBuilder.Write(TempSheetCells.GetCell(RowIndex, ColumnIndex)?.StringValue ?? string.Empty);
+                        }
+                        TempWordBuilder.EndRow();
+                    }
+                    TempWordBuilder.EndTable();
+                }
+                TempWordDocument.Save(SaveDocumentFileName, SaveFormat.Docx);
+            }
         }
         /// <summary>
         /// Html转PDF
@@ -998,7 +1033,9 @@ namespace DocumentTools
                 LaunchOptions lOp = new LaunchOptions()
                 {
                     Headless = true,
-                    ExecutablePath = ChromeDriverPath
+                    ExecutablePath = ChromeDriverPath,
+                    // Linux: chromium refuses to start as root without --no-sandbox
+                    Args = new[] { "--no-sandbox" }
                 };
                 //创建PDF选项
                 PdfOptions TempPdfOption = new PdfOptions();
@@ -1020,7 +1057,8 @@ namespace DocumentTools
                             page.DefaultNavigationTimeout = (int)WaitTimeOut * 1000;
                         }
                         //导航到 HTML文档
-                        await page.GoToAsync(DocumentFileName);
+                        // a file path is not a URL for chromium under Linux: pass it as file:///...
+                        await page.GoToAsync(new Uri(DocumentFileName).AbsoluteUri);
                         //设置PDF纸张尺寸选项
                         TempPdfOption.Format = PdfPaperSizeIndex switch
                         {
@@ -2026,7 +2064,7 @@ namespace DocumentTools
                         int startIndex = fileName.LastIndexOf('(') + 1;
                         int endIndex = fileName.LastIndexOf(')');
                         // 解析括号里面的数字
-                        if (startIndex >= 0 && endIndex >= 0 && int.TryParse(fileName[startIndex..endIndex], out int currentNumber))
+                        if (startIndex >= 0 && endIndex >= 0 && int.TryParse(fileName.Substring(startIndex, endIndex - startIndex), out int currentNumber))
                         {
                             ExistFiles[file] = currentNumber;
                         }
@@ -2864,7 +2902,7 @@ namespace DocumentTools
         ///  获取当前电脑物理内存和程序已用内存大小
         /// </summary>
         /// <returns>已用物理内存</returns>
-        public static (double, double, double) GetProcessUsedMemory()
+        public static (double TotalMemory, double FreeMemory, double UseMemorySize) GetProcessUsedMemory()
         {
             ComputerInfo CompurerObj = new ComputerInfo();
             double TotalMemoryCount = Byte2GB((long)CompurerObj.TotalPhysicalMemory);

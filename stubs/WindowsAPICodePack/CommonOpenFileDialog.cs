@@ -1,0 +1,96 @@
+// 替身 (stand-in) for Microsoft.WindowsAPICodePack.Dialogs (CommonOpenFileDialog), not served.
+// Hands the work on to Mono's WinForms OpenFileDialog (files) and FolderBrowserDialog (folders).
+// Only the members Util.ShowSelectDialog calls. Mono's folder dialog picks one folder at a time.
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Microsoft.WindowsAPICodePack.Dialogs
+{
+    public enum CommonFileDialogResult
+    {
+        None,
+        Ok,
+        Cancel
+    }
+
+    public class CommonFileDialogFilter
+    {
+        public CommonFileDialogFilter(string displayName, string extensionList)
+        {
+            DisplayName = displayName;
+            // "*.jpg;*png;.bmp" -> *.jpg;*.png;*.bmp
+            Extensions = (extensionList ?? "").Split(';', ',').Select(x => x.Trim().TrimStart('*').TrimStart('.'))
+                .Where(x => x.Length > 0).Select(x => "*." + x).ToList();
+        }
+
+        public string DisplayName { get; }
+
+        public List<string> Extensions { get; }
+    }
+
+    public class CommonFileDialogFilterCollection : Collection<CommonFileDialogFilter>
+    {
+    }
+
+    public class CommonOpenFileDialog
+    {
+        public bool Multiselect { get; set; }
+
+        public bool IsFolderPicker { get; set; }
+
+        public string InitialDirectory { get; set; }
+
+        public CommonFileDialogFilterCollection Filters { get; } = new CommonFileDialogFilterCollection();
+
+        public IEnumerable<string> FileNames { get; private set; } = new List<string>();
+
+        public CommonFileDialogResult ShowDialog()
+        {
+            // 调用方可能在线程池线程上 (UI.AddFilesToListView): 对话框放到主窗体的线程上显示
+            Form owner = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            if (owner != null && owner.InvokeRequired)
+            {
+                return (CommonFileDialogResult)owner.Invoke(new System.Func<CommonFileDialogResult>(() => Show(owner)));
+            }
+            return Show(owner);
+        }
+
+        private CommonFileDialogResult Show(IWin32Window owner)
+        {
+            if (IsFolderPicker)
+            {
+                using (var dialog = new FolderBrowserDialog())
+                {
+                    if (!string.IsNullOrEmpty(InitialDirectory))
+                    {
+                        dialog.SelectedPath = InitialDirectory;
+                    }
+                    if (dialog.ShowDialog(owner) != DialogResult.OK)
+                    {
+                        return CommonFileDialogResult.Cancel;
+                    }
+                    FileNames = new List<string> { dialog.SelectedPath };
+                    return CommonFileDialogResult.Ok;
+                }
+            }
+            using (var dialog = new OpenFileDialog())
+            {
+                dialog.Multiselect = Multiselect;
+                if (!string.IsNullOrEmpty(InitialDirectory))
+                {
+                    dialog.InitialDirectory = InitialDirectory;
+                }
+                dialog.Filter = string.Join("|", Filters.Where(f => f.Extensions.Count > 0)
+                    .Select(f => $"{f.DisplayName} ({string.Join(";", f.Extensions)})|{string.Join(";", f.Extensions)}"));
+                if (dialog.ShowDialog(owner) != DialogResult.OK)
+                {
+                    return CommonFileDialogResult.Cancel;
+                }
+                FileNames = dialog.FileNames.ToList();
+                return CommonFileDialogResult.Ok;
+            }
+        }
+    }
+}
