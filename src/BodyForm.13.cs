@@ -538,24 +538,11 @@ namespace DocumentTools
         }
 
         /// <summary>
-        /// 导出批量生成模板（编号、标题、内容三列，第一行为表头，CSV表格）
+        /// 导出批量生成模板（嵌入资源BarCodeTemplate：第一张表编号、标题、内容三列，第一行为表头）
         /// </summary>
         private void ExportBarCodeTempLate_Click(object sender, EventArgs e)
         {
-            string SavePath = Util.ShowSaveFileDialog("CSV表格|*.csv", "导出模板");
-            if (SavePath != string.Empty)
-            {
-                try
-                {
-                    // 带BOM的UTF-8，Excel可以直接打开编辑，编辑后可另存为xlsx
-                    File.WriteAllText(SavePath, "编号,标题,内容\r\n1,示例标题,示例内容\r\n", new UTF8Encoding(true));
-                    MessageBox.Show("模板导出完成：编号列为生成的文件名称，标题列为条码标题，内容列为条码内容", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
+            SaveEmbedResource("BarCodeTemplate", "Excel表格|*.xlsx", "导出模板", "模板导出完成：编号列为生成的文件名称，标题列为条码标题，内容列为条码内容");
         }
 
         /// <summary>
@@ -563,7 +550,7 @@ namespace DocumentTools
         /// </summary>
         private void barcodeTemplateUpload_Click(object sender, EventArgs e)
         {
-            string TemplatePath = Util.ShowSelectDialog(false, false, "表格文件", "*.xlsx;*.xls;*.csv").FirstOrDefault();
+            string TemplatePath = Util.ShowSelectDialog(false, false, "Excel表格", "*.xlsx;*.xls").FirstOrDefault();
             if (TemplatePath != null && TemplatePath != string.Empty)
             {
                 try
@@ -1511,7 +1498,7 @@ namespace DocumentTools
         }
 
         //保存嵌入资源（字节数组或文本）到文件
-        private void SaveEmbedResource(string ResourceName, string FileFilterString, string DisplayTitle)
+        private void SaveEmbedResource(string ResourceName, string FileFilterString, string DisplayTitle, string DoneMessage = "释放完成")
         {
             object ResourceObj = Util.GetEmbedResourceObj(ResourceName);
             if (ResourceObj == null)
@@ -1532,7 +1519,7 @@ namespace DocumentTools
                     {
                         File.WriteAllText(SavePath, ResourceObj.ToString(), Encoding.UTF8);
                     }
-                    MessageBox.Show("释放完成", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(DoneMessage, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 catch (Exception ex)
                 {

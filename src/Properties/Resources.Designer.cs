@@ -260,6 +260,16 @@ namespace DocumentTools.Properties {
         /// <summary>
         ///   查找 System.Byte[] 类型的本地化资源。
         /// </summary>
+        internal static byte[] BarCodeTemplate {
+            get {
+                object obj = ResourceManager.GetObject("BarCodeTemplate", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   查找 System.Byte[] 类型的本地化资源。
+        /// </summary>
         internal static byte[] VoteReportTemplate {
             get {
                 object obj = ResourceManager.GetObject("VoteReportTemplate", resourceCulture);

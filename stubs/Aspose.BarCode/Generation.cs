@@ -65,7 +65,7 @@ namespace Aspose.BarCode.Generation
     public class SymbologyEncodeType
     {
         internal SymbologyEncodeType(string name, BarcodeFormat? format) { TypeName = name; Format = format; }
-        public string TypeName { get; }
+        internal string TypeName { get; }
         internal BarcodeFormat? Format { get; }
         public override string ToString() => TypeName;
     }
@@ -350,12 +350,10 @@ namespace Aspose.BarCode.Generation
         }
 
         // a font that has CJK glyphs where one is installed (fonts-noto-cjk), else the sans-serif default
-        private static Font MakeFont(float pixels)
-        {
-            string family = new InstalledFontCollection().Families.Select(f => f.Name)
-                .FirstOrDefault(n => n.StartsWith("Noto Sans CJK SC") || n == "Microsoft YaHei" || n == "SimSun") ?? FontFamily.GenericSansSerif.Name;
-            return new Font(family, Math.Max(1f, pixels), GraphicsUnit.Pixel);
-        }
+        private static readonly Lazy<string> FontFamilyName = new Lazy<string>(() => new InstalledFontCollection().Families.Select(f => f.Name)
+            .FirstOrDefault(n => n.StartsWith("Noto Sans CJK SC") || n == "Microsoft YaHei" || n == "SimSun") ?? FontFamily.GenericSansSerif.Name);
+
+        private static Font MakeFont(float pixels) => new Font(FontFamilyName.Value, Math.Max(1f, pixels), GraphicsUnit.Pixel);
 
         private class TextBlock
         {

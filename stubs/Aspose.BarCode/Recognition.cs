@@ -1,7 +1,7 @@
 // 条码替身 (stand-in for Aspose.BarCode.BarCodeRecognition): only what Util.ReadBarCodeContent (读取条码) and
 // Util.ReadDocumentDataMatrix (特殊二维码校验) use. Decoding is handed on to ZXing.Net 0.16.11 on a System.Drawing
-// Bitmap. "All supported types" means every symbology ZXing reads (1D codes, QR, DataMatrix, PDF417, Aztec,
-// MaxiCode); ZXing reads no Han Xin and no MICR E-13B.
+// Bitmap. "All supported types" means what ZXing reads by default (QR, DataMatrix, PDF417, Aztec, MaxiCode, and the
+// 1D codes EAN/UPC, Code 39/93/128, ITF, Codabar, RSS); ZXing reads no Han Xin and no MICR E-13B.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -20,8 +20,7 @@ namespace Aspose.BarCode.BarCodeRecognition
     public class SingleDecodeType : BaseDecodeType
     {
         private readonly BarcodeFormat? format;
-        internal SingleDecodeType(string name, BarcodeFormat? format) { TypeName = name; this.format = format; }
-        public string TypeName { get; }
+        internal SingleDecodeType(BarcodeFormat? format) { this.format = format; }
         internal override IEnumerable<BarcodeFormat> Formats => format.HasValue ? new[] { format.Value } : new BarcodeFormat[0];
     }
 
@@ -37,23 +36,22 @@ namespace Aspose.BarCode.BarCodeRecognition
 
     public static class DecodeType
     {
-        public static readonly SingleDecodeType DataMatrix = new SingleDecodeType("DataMatrix", BarcodeFormat.DATA_MATRIX);
+        public static readonly SingleDecodeType DataMatrix = new SingleDecodeType(BarcodeFormat.DATA_MATRIX);
         /// <summary>MICR E-13B: no served reader, so it stands for no format.</summary>
-        public static readonly SingleDecodeType MicrE13B = new SingleDecodeType("MicrE13B", null);
+        public static readonly SingleDecodeType MicrE13B = new SingleDecodeType(null);
         public static readonly MultyDecodeType AllSupportedTypes = new MultyDecodeType(new[]
         {
             BarcodeFormat.QR_CODE, BarcodeFormat.DATA_MATRIX, BarcodeFormat.PDF_417, BarcodeFormat.AZTEC, BarcodeFormat.MAXICODE,
             BarcodeFormat.CODE_128, BarcodeFormat.CODE_39, BarcodeFormat.CODE_93, BarcodeFormat.CODABAR, BarcodeFormat.ITF,
             BarcodeFormat.EAN_8, BarcodeFormat.EAN_13, BarcodeFormat.UPC_A, BarcodeFormat.UPC_E, BarcodeFormat.RSS_14,
-            BarcodeFormat.RSS_EXPANDED, BarcodeFormat.MSI, BarcodeFormat.PLESSEY, BarcodeFormat.IMB,
+            BarcodeFormat.RSS_EXPANDED,
         });
     }
 
     public class BarCodeResult
     {
-        internal BarCodeResult(string codeText, string typeName) { CodeText = codeText; CodeTypeName = typeName; }
+        internal BarCodeResult(string codeText) { CodeText = codeText; }
         public string CodeText { get; }
-        public string CodeTypeName { get; }
     }
 
     public class BarCodeReader : IDisposable
@@ -114,16 +112,18 @@ namespace Aspose.BarCode.BarCodeRecognition
                 }
             }
             return found.OrderBy(f => f.Key.Y).ThenBy(f => f.Key.X)
-                .Select(f => new BarCodeResult(f.Value.Text, f.Value.BarcodeFormat.ToString()))
+                .Select(f => new BarCodeResult(f.Value.Text))
                 .ToArray();
         }
 
         // rectangles of ink separated by white: bands of rows (and up to three neighbouring bands together), each split
-        // into runs of columns the same way; tiny, text-line-shaped and over-many blocks are left out
+        // into runs of columns the same way (up to three together); tiny, line-shaped, thinly inked blocks and blocks
+        // without white all round (text) are left out
         private static List<Rectangle> InkBlocks(Bitmap bitmap)
         {
             int w = bitmap.Width, h = bitmap.Height;
-            var ink = new bool[w, h];
+            // ink[y * (w + 1) + x]: dark pixels above and left of (x, y) — an integral image
+            var ink = new int[(w + 1) * (h + 1)];
             var data = bitmap.LockBits(new Rectangle(0, 0, w, h), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             try
             {
@@ -131,25 +131,37 @@ namespace Aspose.BarCode.BarCodeRecognition
                 for (int y = 0; y < h; y++)
                 {
                     System.Runtime.InteropServices.Marshal.Copy(data.Scan0 + y * data.Stride, row, 0, data.Stride);
-                    for (int x = 0; x < w; x++) ink[x, y] = row[3 * x] + row[3 * x + 1] + row[3 * x + 2] < 384;
+                    int sum = 0;
+                    for (int x = 0; x < w; x++)
+                    {
+                        if (row[3 * x] + row[3 * x + 1] + row[3 * x + 2] < 384) sum++;
+                        ink[(y + 1) * (w + 1) + x + 1] = ink[y * (w + 1) + x + 1] + sum;
+                    }
                 }
             }
             finally { bitmap.UnlockBits(data); }
+            int Ink(int left, int top, int right, int bottom) =>
+                ink[bottom * (w + 1) + right] - ink[top * (w + 1) + right] - ink[bottom * (w + 1) + left] + ink[top * (w + 1) + left];
 
             var blocks = new List<Rectangle>();
-            var bands = Runs(h, y => Enumerable.Range(0, w).Any(x => ink[x, y]));
+            var bands = Runs(h, y => Ink(0, y, w, y + 1) > 0);
             for (int i = 0; i < bands.Count; i++)
                 for (int j = i; j < Math.Min(bands.Count, i + 3); j++)
                 {
                     int top = bands[i].Item1, bottom = bands[j].Item2;
-                    var columns = Runs(w, x => Enumerable.Range(top, bottom - top).Any(y => ink[x, y]));
+                    var columns = Runs(w, x => Ink(x, top, x + 1, bottom) > 0);
                     for (int a = 0; a < columns.Count; a++)
                         for (int b = a; b < Math.Min(columns.Count, a + 3); b++)
                         {
                             var r = Rectangle.FromLTRB(columns[a].Item1, top, columns[b].Item2, bottom);
                             if (r.Width < 12 || r.Height < 12 || r.Width > 10 * r.Height || r.Height > 10 * r.Width) continue;
+                            if (Ink(r.Left, r.Top, r.Right, r.Bottom) < r.Width * r.Height * 3 / 10) continue;
+                            // a code has a quiet zone: white all round it (text characters have neighbours close by)
+                            int quiet = Math.Max(6, Math.Max(r.Width, r.Height) / 12);
+                            var around = Rectangle.Intersect(Rectangle.Inflate(r, quiet, quiet), new Rectangle(0, 0, w, h));
+                            if (Ink(around.Left, around.Top, around.Right, around.Bottom) != Ink(r.Left, r.Top, r.Right, r.Bottom)) continue;
                             if (!blocks.Contains(r)) blocks.Add(r);
-                            if (blocks.Count >= 600) return blocks;
+                            if (blocks.Count >= 5000) return blocks;
                         }
                 }
             return blocks;

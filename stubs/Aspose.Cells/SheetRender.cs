@@ -102,7 +102,7 @@ namespace Aspose.Cells.Rendering
                         break;
                 }
             }
-            foreach (string p in pages) File.Delete(p);
+            Directory.Delete(Path.GetDirectoryName(pages[0]), true);
         }
     }
 }

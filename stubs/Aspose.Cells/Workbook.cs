@@ -147,8 +147,14 @@ namespace Aspose.Cells
                 return;
             }
             string temp = WriteTemp();
-            string converted = OfficeProcess.Convert(temp, ext == ".xls" ? "xls" : ext.TrimStart('.'));
-            File.Copy(converted, fileName, true);
+            try
+            {
+                File.Copy(OfficeProcess.Convert(temp, ext.TrimStart('.')), fileName, true);
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(temp), true);
+            }
         }
 
         internal void WriteTo(string fileName)
@@ -172,7 +178,15 @@ namespace Aspose.Cells
         /// <summary>由 LibreOffice 把当前内容 (只含可见工作表) 转成 PDF, 返回 PDF 路径。</summary>
         internal string ToPdf()
         {
-            return OfficeProcess.Convert(WriteTemp(), "pdf");
+            string temp = WriteTemp();
+            try
+            {
+                return OfficeProcess.Convert(temp, "pdf");
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(temp), true);
+            }
         }
 
         private void SavePdf(string fileName)
@@ -398,11 +412,16 @@ namespace Aspose.Cells.Properties
 
         public string LastSavedBy => (Hssf != null ? Hssf.SummaryInformation?.LastAuthor : Xssf.GetProperties().CoreProperties.LastModifiedByUser) ?? string.Empty;
 
-        /// <summary>保存该文档的程序版本 (.xlsx: app.xml 的 AppVersion; .xls 文件不记录, 为空串)。</summary>
-        public string DocumentVersion => (Hssf != null ? null : Xssf.GetProperties().ExtendedProperties.GetUnderlyingProperties().AppVersion) ?? string.Empty;
+        /// <summary>保存该文档的程序版本, 如 "16.0300" (.xlsx: app.xml 的 AppVersion; .xls: 文档摘要信息的版本号)。没有时为空串。</summary>
+        public string DocumentVersion => (Hssf != null ? HssfVersion(Hssf.DocumentSummaryInformation?.ApplicationVersion ?? 0) : Xssf.GetProperties().ExtendedProperties.GetUnderlyingProperties().AppVersion) ?? string.Empty;
 
-        public DateTime CreatedTime => (Hssf != null ? Hssf.SummaryInformation?.CreateDateTime : Xssf.GetProperties().CoreProperties.Created) ?? DateTime.MinValue;
+        private static string HssfVersion(int version) => version == 0 ? null : $"{version >> 16}.{version & 0xFFFF:D4}";
 
-        public DateTime LastSavedTime => (Hssf != null ? Hssf.SummaryInformation?.LastSaveDateTime : Xssf.GetProperties().CoreProperties.Modified) ?? DateTime.MinValue;
+        public DateTime CreatedTime => (Hssf != null ? HssfTime(Hssf.SummaryInformation?.CreateDateTime) : Xssf.GetProperties().CoreProperties.Created) ?? DateTime.MinValue;
+
+        public DateTime LastSavedTime => (Hssf != null ? HssfTime(Hssf.SummaryInformation?.LastSaveDateTime) : Xssf.GetProperties().CoreProperties.Modified) ?? DateTime.MinValue;
+
+        // .xls 用 FILETIME 记时间, 0 (1601-01-01) 表示没有
+        private static DateTime? HssfTime(DateTime? time) => time > new DateTime(1601, 1, 2) ? time : null;
     }
 }

@@ -42,9 +42,9 @@ namespace Aspose.Slides
     {
         /// <summary>内容位置和大小不变。</summary>
         DoNotScale,
-        /// <summary>内容按比例缩放到完全放得下, 居中。</summary>
+        /// <summary>内容 (位置、大小、文字) 按比例缩放到完全放得下, 居中。</summary>
         EnsureFit,
-        /// <summary>内容按比例缩放到铺满, 居中 (超出部分在幻灯片外)。</summary>
+        /// <summary>内容 (位置、大小、文字) 按比例缩放到铺满, 居中 (超出部分在幻灯片外)。</summary>
         Maximize
     }
 
@@ -224,6 +224,18 @@ namespace Aspose.Slides
             {
                 trees.Add(master.SlideMaster.CommonSlideData?.ShapeTree);
                 trees.AddRange(master.SlideLayoutParts.Select(p => p.SlideLayout.CommonSlideData?.ShapeTree));
+            }
+            // 文字大小同比缩放 (幻灯片、版式、母版的文本样式和默认样式)
+            var roots = new List<OpenXmlElement> { pres.Presentation.DefaultTextStyle };
+            roots.AddRange(pres.SlideParts.Select(p => (OpenXmlElement)p.Slide));
+            foreach (SlideMasterPart master in pres.SlideMasterParts)
+            {
+                roots.Add(master.SlideMaster);
+                roots.AddRange(master.SlideLayoutParts.Select(p => p.SlideLayout));
+            }
+            foreach (A.TextCharacterPropertiesType run in roots.Where(r => r != null).SelectMany(r => r.Descendants<A.TextCharacterPropertiesType>()))
+            {
+                if (run.FontSize != null) run.FontSize = (int)Math.Max(100, Math.Min(400000, Math.Round(run.FontSize.Value * s)));
             }
             foreach (P.ShapeTree tree in trees.Where(t => t != null))
             {

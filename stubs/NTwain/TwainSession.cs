@@ -231,7 +231,8 @@ namespace NTwain
             size.SelectedItem = caps.ICapSupportedSizes.GetCurrent();
             var duplex = new CheckBox { Text = "双面 (Duplex)", Left = 20, Top = 85, Width = 300, Checked = caps.CapDuplexEnabled.GetCurrent() == BoolType.TRUE };
             var blank = new CheckBox { Text = "跳过空白页 (Discard blank pages)", Left = 20, Top = 115, Width = 300, Checked = caps.ICapAutoDiscardBlankPages.GetCurrent() == BlankPage.Auto };
-            var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Left = 140, Top = 160 };
+            var ok = new Button { Text = "OK", Left = 140, Top = 160 };
+            ok.Click += (s, e) => { form.DialogResult = DialogResult.OK; form.Close(); };
             form.Controls.AddRange(new Control[] { new Label { Text = "DPI", Left = 20, Top = 18 }, dpi, new Label { Text = "Paper", Left = 20, Top = 53 }, size, duplex, blank, ok });
             form.AcceptButton = ok;
             form.FormClosed += (s, e) =>

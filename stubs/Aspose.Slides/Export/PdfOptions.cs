@@ -75,6 +75,7 @@ namespace Aspose.Slides.Export
                 + "}";
             // 过滤选项是 JSON, 作为一个带引号的参数交给 soffice
             string pdf = OfficeProcess.Convert(temp, "\"pdf:impress_pdf_Export:" + filter.Replace("\"", "\\\"") + "\"");
+            Directory.Delete(dir, true);
 
             if (!string.IsNullOrEmpty(options.Password))
             {
