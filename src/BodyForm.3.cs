@@ -440,7 +440,8 @@ namespace DocumentTools
 
         private void DownloadNetfx35_Click(object sender, EventArgs e)
         {
-            Util.DownloadFile("http://runtime-mirror.example:3002/directlink/default/Windows%E8%BD%AF%E4%BB%B6/GorunTime%E8%BF%90%E8%A1%8C%E5%BA%93%E5%90%88%E9%9B%86/GoRuntime_DotNetFramework_3.x.zip",
+            // 下载地址取配置文件的Netfx35DownloadUrl，没有该项时为原地址
+            Util.DownloadFile(System.Configuration.ConfigurationManager.AppSettings["Netfx35DownloadUrl"] ?? "http://runtime-mirror.example:3002/directlink/default/Windows%E8%BD%AF%E4%BB%B6/GorunTime%E8%BF%90%E8%A1%8C%E5%BA%93%E5%90%88%E9%9B%86/GoRuntime_DotNetFramework_3.x.zip",
                 "Net35.zip", Downloadfx35Progress, ProcessLabel);
         }
 

@@ -648,24 +648,25 @@ namespace DocumentTools.Stubs
             return gray;
         }
 
-        /// <summary>整篇为一张 SVG: every page drawn at the asked DPI, stacked top to bottom, as embedded PNG images.</summary>
+        /// <summary>整篇为一张 SVG: every page drawn at the asked DPI, stacked top to bottom as embedded PNG images; the SVG's own size is the pages' size in CSS px (96 per inch).</summary>
         private static void SaveSvg(Document doc, Stream stream, ImageSaveOptions options)
         {
             int dpi = (int)Math.Round(options.HorizontalResolution);
+            double unit = 96.0 / dpi;
             string[] pngs = OfficeProcess.RenderPdf(LayoutPdf(doc), dpi);
             try
             {
                 var body = new StringBuilder();
-                int width = 0, y = 0;
+                double width = 0, y = 0;
                 foreach (string png in pngs)
                 {
-                    int w, h;
-                    using (var img = Image.FromFile(png)) { w = img.Width; h = img.Height; }
-                    body.Append($"<image x=\"0\" y=\"{y}\" width=\"{w}\" height=\"{h}\" xlink:href=\"data:image/png;base64,{Convert.ToBase64String(File.ReadAllBytes(png))}\"/>");
+                    double w, h;
+                    using (var img = Image.FromFile(png)) { w = img.Width * unit; h = img.Height * unit; }
+                    body.Append(FormattableString.Invariant($"<image x=\"0\" y=\"{y:0.##}\" width=\"{w:0.##}\" height=\"{h:0.##}\" xlink:href=\"data:image/png;base64,{Convert.ToBase64String(File.ReadAllBytes(png))}\"/>"));
                     width = Math.Max(width, w);
                     y += h;
                 }
-                string svg = $"<?xml version=\"1.0\" encoding=\"UTF-8\"?><svg xmlns=\"http://www.w3.org/2000/svg\" xmlns:xlink=\"http://www.w3.org/1999/xlink\" width=\"{width}\" height=\"{y}\" viewBox=\"0 0 {width} {y}\">{body}</svg>";
+                string svg = FormattableString.Invariant($"<?xml version=\"1.0\" encoding=\"UTF-8\"?><svg xmlns=\"http://www.w3.org/2000/svg\" xmlns:xlink=\"http://www.w3.org/1999/xlink\" width=\"{width:0.##}\" height=\"{y:0.##}\" viewBox=\"0 0 {width:0.##} {y:0.##}\">") + body + "</svg>";
                 byte[] bytes = Encoding.UTF8.GetBytes(svg);
                 stream.Write(bytes, 0, bytes.Length);
             }
