@@ -479,7 +479,8 @@ namespace DocumentTools
 
         private void SourceTextBox_TextChanged(object sender, EventArgs e)
         {
-            if (this.MutilLineMode.Checked)
+            // AppendText会再次触发本事件，已以tab结尾时不再追加（否则无限递归）
+            if (this.MutilLineMode.Checked && !this.SourceTextBox.Text.EndsWith("\t"))
             {
                 this.SourceTextBox.AppendText("\t");
             }

@@ -478,7 +478,8 @@ namespace DocumentTools
             if (NameStorke)
             {
                 //排序规则
-                CultureInfo TMP_CultureInfor = new CultureInfo(133124);
+                // Mono没有133124（中文笔画排序），按zh-CN排序（Mono中为字符编码顺序，同姓排在一起）
+                CultureInfo TMP_CultureInfor = Type.GetType("Mono.Runtime") == null ? new CultureInfo(133124) : new CultureInfo("zh-CN");
                 // Sorting follows the order of the culture with this identifier rather than
                 // ordinal order. The culture stays set on the calling thread after return, so
                 // later culture-sensitive formatting and parsing on that thread use it too.
@@ -1688,7 +1689,7 @@ namespace DocumentTools
                             string BmpDirectoryFile = Path.Combine(Path.GetDirectoryName(SavedImageFileName), "8_bmp_image");
                             Directory.CreateDirectory(BmpDirectoryFile);
                             //生成对应的8位灰度位图
-                            string BmpPageName = BmpDirectoryFile + "\\" + Path.GetFileName(SavedPageImageFileName).Replace(ConvertImageType, ".bmp");
+                            string BmpPageName = Path.Combine(BmpDirectoryFile, Path.GetFileName(SavedPageImageFileName).Replace(ConvertImageType, ".bmp"));
                             // The rendered page is read back from disk. Both bitmaps are disposed
                             // so the page file is not left locked.
                             using (Bitmap original = new Bitmap(SavedPageImageFileName))

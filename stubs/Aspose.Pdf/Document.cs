@@ -3,8 +3,8 @@
 // Real work is handed on to PDFsharp 6.2.4 (open, save, import pages, draw, metadata, version),
 // PdfPig 0.1.16 (text lines, bookmarks) and Debian's pdftoppm (page images, see Devices.cs).
 // What no served package does, and what this stand-in therefore does NOT do:
-//  - PdfFormat PDF/A, PDF/UA and PDF/X: there is no conformance conversion engine. Convert() to one of
-//    these throws NotSupportedException; only the plain version changes v_1_0 … v_2_0 are done, and they
+//  - PdfFormat PDF/A, PDF/UA and PDF/X: there is no conformance conversion engine, so PdfFormat offers
+//    only the plain version changes v_1_0 … v_2_0 (the PDF版本转换 combo lists what the enum holds). They
 //    set the version the file declares (header; for 1.0/1.1 content streams are left uncompressed), they
 //    do not remove features a lower version lacks (transparency, compressed images, …).
 //  - IsPdfaCompliant / IsPdfUaCompliant: no validator; they report what the file's XMP metadata
@@ -108,12 +108,10 @@ namespace Aspose.Pdf
             Changed = true;
         }
 
-        /// <summary>转换版本或标准. 只做版本 (v_1_0 … v_2_0); PDF/A、UA、X 没有转换引擎.</summary>
+        /// <summary>转换 PDF 版本 (v_1_0 … v_2_0).</summary>
         public bool Convert(Stream outputLog, PdfFormat format, ConvertErrorAction action)
         {
             int version = PdfFormats.VersionNumber(format);
-            if (version == 0)
-                throw new NotSupportedException($"PDF替身: 转换为 {format} 尚未实现 (没有 PDF/A、PDF/UA、PDF/X 转换引擎, 只能转换 PDF 版本)");
             targetVersion = version;
             try { Pdf.Version = version; }
             catch (ArgumentException) { Pdf.Version = 12; } // PDFsharp 不接受 1.0、1.1: 文件头在保存后改写
@@ -365,18 +363,7 @@ namespace Aspose.Pdf
         v_1_5,
         v_1_6,
         v_1_7,
-        v_2_0,
-        PDF_A_1A,
-        PDF_A_1B,
-        PDF_A_2A,
-        PDF_A_2B,
-        PDF_A_2U,
-        PDF_A_3A,
-        PDF_A_3B,
-        PDF_A_3U,
-        PDF_UA_1,
-        PDF_X_1A,
-        PDF_X_3
+        v_2_0
     }
 
     public enum HorizontalAlignment
@@ -417,7 +404,7 @@ namespace DocumentTools.Stubs
         public static int VersionNumber(Aspose.Pdf.PdfFormat f)
         {
             string n = f.ToString();
-            return n.StartsWith("v_") ? int.Parse(n.Substring(2, 1)) * 10 + int.Parse(n.Substring(4, 1)) : 0;
+            return int.Parse(n.Substring(2, 1)) * 10 + int.Parse(n.Substring(4, 1));
         }
 
         /// <summary>改写文件头 "%PDF-x.y" 的版本号 (长度不变, 交叉引用偏移不受影响).</summary>

@@ -40,6 +40,7 @@ namespace Aspose.Words
         internal WordprocessingDocument Package;
         internal byte[] Thumbnail;
         internal string PdfCache;
+        internal List<(int Paragraph, int Char)> PageStartsCache;
         internal bool RemoveInfo;
 
         internal MainDocumentPart Main => Package.MainDocumentPart;
@@ -72,8 +73,15 @@ namespace Aspose.Words
         private void Open(byte[] bytes, string ext, Loading.LoadOptions loadOptions)
         {
             // 非 zip 包 (.doc .wps .rtf ...) 先由 LibreOffice 转为 .docx
+            if (!string.IsNullOrEmpty(loadOptions?.Password)) bytes = WordsEngine.Decrypt(bytes, loadOptions.Password);
             if (bytes.Length < 2 || bytes[0] != (byte)'P' || bytes[1] != (byte)'K')
-                bytes = WordsEngine.ConvertBytes(bytes, ext, "docx");
+            {
+                try { bytes = WordsEngine.ConvertBytes(bytes, ext, "docx"); }
+                catch (InvalidOperationException) when (!string.IsNullOrEmpty(loadOptions?.Password))
+                {
+                    throw new NotSupportedException("WORD替身: 打开加密的 .doc 文档 尚未实现 (LibreOffice 无头转换不能输入密码)");
+                }
+            }
             Stream = new MemoryStream();
             Stream.Write(bytes, 0, bytes.Length);
             Package = WordprocessingDocument.Open(Stream, true);
@@ -135,8 +143,9 @@ namespace Aspose.Words
         /// <summary>内容改变: the cached layout (PDF) no longer holds.</summary>
         internal void Changed()
         {
-            if (PdfCache != null) { try { File.Delete(PdfCache); } catch { } }
+            if (PdfCache != null) WordsEngine.TryDeleteDir(Path.GetDirectoryName(PdfCache));
             PdfCache = null;
+            PageStartsCache = null;
         }
     }
 

@@ -68,6 +68,25 @@ namespace DocumentTools.Stubs
             finally { TryDeleteDir(dir); }
         }
 
+        /// <summary>加密的 .docx (an OLE file with EncryptionInfo) is opened with the password by NPOI; anything else is returned as it is.</summary>
+        internal static byte[] Decrypt(byte[] bytes, string password)
+        {
+            if (bytes.Length < 8 || bytes[0] != 0xD0 || bytes[1] != 0xCF || bytes[2] != 0x11 || bytes[3] != 0xE0) return bytes;
+            var fs = new NPOI.POIFS.FileSystem.POIFSFileSystem(new MemoryStream(bytes));
+            if (!fs.Root.HasEntry("EncryptionInfo")) return bytes;
+            // NPOI 按名字找 Agile/Standard 加密的实现: NPOI.OOXML has to be loaded first
+            _ = typeof(NPOI.POIFS.Crypt.Agile.AgileDecryptor).Assembly;
+            var info = new NPOI.POIFS.Crypt.EncryptionInfo(fs);
+            NPOI.POIFS.Crypt.Decryptor decryptor = NPOI.POIFS.Crypt.Decryptor.GetInstance(info);
+            if (!decryptor.VerifyPassword(password)) throw new InvalidOperationException("文档密码不正确");
+            using (Stream s = decryptor.GetDataStream(fs))
+            {
+                var ms = new MemoryStream();
+                s.CopyTo(ms);
+                return ms.ToArray();
+            }
+        }
+
         internal static void TryDeleteDir(string dir)
         {
             try { if (dir != null && Directory.Exists(dir)) Directory.Delete(dir, true); } catch { }
@@ -549,7 +568,12 @@ namespace DocumentTools.Stubs
             {
                 Document source = doc;
                 if (options.ColorMode == ColorMode.Grayscale) source = Grayscale(doc);
-                if (options.UpdateFields) SetChild(Settings(source), new W.UpdateFieldsOnOpen { Val = true });
+                if (options.UpdateFields)
+                {
+                    // 更新域: the page numbers of page references (a TOC's) from this layout
+                    if (source == doc) source = new Document(new MemoryStream(ToBytes(doc)));
+                    UpdatePageRefs(doc, source);
+                }
                 string docx = WriteTempDocx(source, dir);
                 var filter = new List<string>
                 {

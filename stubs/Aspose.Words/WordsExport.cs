@@ -142,6 +142,8 @@ namespace DocumentTools.Stubs
                     opfPath = XDocument.Load(s).Descendants().First(e => e.Name.LocalName == "rootfile").Attribute("full-path").Value;
                 XDocument opf;
                 using (Stream s = input.GetEntry(opfPath).Open()) opf = XDocument.Load(s);
+                // 同一命名空间的前缀声明去掉, so the package keeps its default namespace when written
+                opf.Root.Attributes().Where(a => a.IsNamespaceDeclaration && a.Name.Namespace == XNamespace.Xmlns && a.Value == opf.Root.Name.NamespaceName).Remove();
                 XNamespace dc = "http://purl.org/dc/elements/1.1/";
                 XNamespace ns = opf.Root.Name.Namespace;
                 XElement metadata = opf.Root.Element(ns + "metadata");

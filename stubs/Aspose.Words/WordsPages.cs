@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using Aspose.Words;
 using DocumentFormat.OpenXml;
 using W = DocumentFormat.OpenXml.Wordprocessing;
@@ -22,6 +23,7 @@ namespace DocumentTools.Stubs
         internal static List<(int Paragraph, int Char)> PageStarts(Document doc)
         {
             string pdf = LayoutPdf(doc);
+            if (doc.PageStartsCache != null) return doc.PageStartsCache;
             string dir = NewTempDir();
             string[] pages;
             try
@@ -74,7 +76,7 @@ namespace DocumentTools.Stubs
                     starts.Add((pi, ci));
                 }
             }
-            return starts;
+            return doc.PageStartsCache = starts;
         }
 
         private static string Normalize(string s) => new string(s.Where(c => !char.IsWhiteSpace(c)).ToArray());
@@ -157,6 +159,85 @@ namespace DocumentTools.Stubs
             OpenXmlElement top = p;
             while (top.Parent != null && !(top.Parent is W.Body)) top = top.Parent;
             return top;
+        }
+
+        /// <summary>更新页码引用 (PAGEREF fields, as a TOC's page numbers are) in target from the layout of layoutSource, a document of the same structure.</summary>
+        internal static void UpdatePageRefs(Document layoutSource, Document target)
+        {
+            var fields = new List<(string Bookmark, List<W.Text> Result)>();
+            var stack = new Stack<(StringBuilder Instr, List<W.Text> Result, bool InResult)>();
+            foreach (W.Run run in target.Body.Descendants<W.Run>())
+                foreach (OpenXmlElement c in run.ChildElements)
+                {
+                    if (c is W.FieldChar fc && fc.FieldCharType != null)
+                    {
+                        if (fc.FieldCharType.Value == W.FieldCharValues.Begin) stack.Push((new StringBuilder(), new List<W.Text>(), false));
+                        else if (stack.Count > 0 && fc.FieldCharType.Value == W.FieldCharValues.Separate) { var top = stack.Pop(); stack.Push((top.Instr, top.Result, true)); }
+                        else if (stack.Count > 0 && fc.FieldCharType.Value == W.FieldCharValues.End)
+                        {
+                            var f = stack.Pop();
+                            Match m = PageRef.Match(f.Instr.ToString());
+                            if (m.Success) fields.Add((m.Groups[1].Value, f.Result));
+                        }
+                    }
+                    else if (c is W.FieldCode code && stack.Count > 0) stack.Peek().Instr.Append(code.Text);
+                    else if (c is W.Text t && stack.Count > 0 && stack.Peek().InResult) stack.Peek().Result.Add(t);
+                }
+            foreach (W.SimpleField sf in target.Body.Descendants<W.SimpleField>())
+            {
+                Match m = PageRef.Match(sf.Instruction?.Value ?? string.Empty);
+                if (m.Success) fields.Add((m.Groups[1].Value, sf.Descendants<W.Text>().ToList()));
+            }
+            if (fields.Count == 0) return;
+
+            List<(int Paragraph, int Char)> starts = PageStarts(layoutSource);
+            List<W.Paragraph> paragraphs = BodyParagraphs(target);
+            var index = new Dictionary<W.Paragraph, int>();
+            for (int i = 0; i < paragraphs.Count; i++) index[paragraphs[i]] = i;
+            // 每页显示的页码 (a section's own start number restarts the count)
+            var sectionOf = new int[paragraphs.Count + 1];
+            for (int i = 0, s = 0; i <= paragraphs.Count; i++)
+            {
+                sectionOf[i] = s;
+                if (i < paragraphs.Count && paragraphs[i].ParagraphProperties?.GetFirstChild<W.SectionProperties>() != null && paragraphs[i].Parent is W.Body) s++;
+            }
+            List<W.SectionProperties> sections = SectPrs(target);
+            var numbers = new string[starts.Count];
+            for (int k = 0, n = 0; k < starts.Count; k++)
+            {
+                int s = Math.Min(sectionOf[Math.Min(starts[k].Paragraph, paragraphs.Count)], sections.Count - 1);
+                W.PageNumberType pg = sections[s].GetFirstChild<W.PageNumberType>();
+                bool first = k == 0 || sectionOf[Math.Min(starts[k - 1].Paragraph, paragraphs.Count)] != sectionOf[Math.Min(starts[k].Paragraph, paragraphs.Count)];
+                n = first && pg?.Start != null ? pg.Start.Value : n + 1;
+                string fmt = pg?.Format?.Value.ToString() ?? string.Empty;
+                numbers[k] = fmt == "upperRoman" ? Roman(n) : fmt == "lowerRoman" ? Roman(n).ToLowerInvariant() : n.ToString();
+            }
+            var bookmarks = new Dictionary<string, W.BookmarkStart>();
+            foreach (W.BookmarkStart b in target.Body.Descendants<W.BookmarkStart>())
+                if (b.Name?.Value != null && !bookmarks.ContainsKey(b.Name.Value)) bookmarks[b.Name.Value] = b;
+            foreach ((string name, List<W.Text> result) in fields)
+            {
+                if (!bookmarks.TryGetValue(name, out W.BookmarkStart b) || result.Count == 0) continue;
+                W.Paragraph p = b.Ancestors<W.Paragraph>().FirstOrDefault() ?? b.ElementsAfter().OfType<W.Paragraph>().FirstOrDefault();
+                if (p == null || !index.TryGetValue(p, out int pi)) continue;
+                int page = 0;
+                for (int k = 0; k < starts.Count; k++)
+                    if (starts[k].Paragraph < pi || (starts[k].Paragraph == pi && starts[k].Char == 0)) page = k;
+                result[0].Text = numbers[page];
+                foreach (W.Text t in result.Skip(1)) t.Text = string.Empty;
+            }
+            target.Changed();
+        }
+
+        private static readonly System.Text.RegularExpressions.Regex PageRef = new System.Text.RegularExpressions.Regex(@"^\s*PAGEREF\s+""?([^\s""\\]+)");
+
+        private static string Roman(int n)
+        {
+            var sb = new StringBuilder();
+            int[] v = { 1000, 900, 500, 400, 100, 90, 50, 40, 10, 9, 5, 4, 1 };
+            string[] s = { "M", "CM", "D", "CD", "C", "XC", "L", "XL", "X", "IX", "V", "IV", "I" };
+            for (int i = 0; i < v.Length; i++) while (n >= v[i]) { sb.Append(s[i]); n -= v[i]; }
+            return sb.ToString();
         }
     }
 }

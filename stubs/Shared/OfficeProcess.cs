@@ -9,14 +9,20 @@ namespace DocumentTools.Stubs
 {
     internal static class OfficeProcess
     {
+        private static readonly object SofficeLock = new object();
+
         /// <summary>LibreOffice headless: converts <paramref name="input"/> to <paramref name="format"/> (pdf, docx, xlsx, pptx …) and returns the path of the file it wrote.</summary>
         public static string Convert(string input, string format)
         {
             string outDir = Path.Combine(Path.GetTempPath(), "dt_lo_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(outDir);
-            string profile = "file://" + Path.Combine(Path.GetTempPath(), "dt_lo_profile");
-            Run(Environment.GetEnvironmentVariable("SOFFICE_PATH") ?? "soffice",
-                $"-env:UserInstallation={profile} --headless --norestore --convert-to {format} --outdir \"{outDir}\" \"{Path.GetFullPath(input)}\"", 300000);
+            // 同一配置目录同时只能有一个 LibreOffice: 每个进程一个目录, 进程内依次转换
+            string profile = "file://" + Path.Combine(Path.GetTempPath(), "dt_lo_profile_" + Process.GetCurrentProcess().Id);
+            lock (SofficeLock)
+            {
+                Run(Environment.GetEnvironmentVariable("SOFFICE_PATH") ?? "soffice",
+                    $"-env:UserInstallation={profile} --headless --norestore --convert-to {format} --outdir \"{outDir}\" \"{Path.GetFullPath(input)}\"", 300000);
+            }
             string result = Directory.GetFiles(outDir).FirstOrDefault();
             if (result == null) throw new InvalidOperationException($"LibreOffice 未能转换 {input} 为 {format}");
             return result;

@@ -221,7 +221,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void ConvertPdfCompliance_EveryOfferedChoiceConvertsOrSaysItCannot()
+        public void ConvertPdfCompliance_EveryOfferedChoiceConverts()
         {
             string src = MakePdf("doc.pdf", 1);
             // 组合框的内容: Enum.GetNames(typeof(PdfFormat)), 由 Enum.Parse 读回
@@ -229,16 +229,8 @@ namespace DocumentTools.Tests
             {
                 var format = (Aspose.Pdf.PdfFormat)Enum.Parse(typeof(Aspose.Pdf.PdfFormat), name);
                 string target = P(name + ".pdf");
-                if (name.StartsWith("v_"))
-                {
-                    Util.ConvertPdfCompliance(src, target, format);
-                    Assert.StartsWith("%PDF-" + name.Substring(2).Replace('_', '.'), File.ReadAllText(target).Substring(0, 8));
-                }
-                else
-                {
-                    var e = Assert.Throws<NotSupportedException>(() => Util.ConvertPdfCompliance(src, target, format));
-                    Assert.Contains(name, e.Message);
-                }
+                Util.ConvertPdfCompliance(src, target, format);
+                Assert.StartsWith("%PDF-" + name.Substring(2).Replace('_', '.'), File.ReadAllText(target).Substring(0, 8));
             }
         }
 

@@ -1,7 +1,7 @@
 // 替身 (stand-in) for Aspose.Slides.Export (not served): presentation to PDF.
 // The .pptx built by the Presentation stand-in (OpenXml) gets the asked-for changes (hidden slides shown,
-// a black frame shape on each slide), LibreOffice headless exports it to PDF (impress_pdf_Export, notes
-// pages through its filter options), and PDFsharp 6.2.4 sets the open password.
+// a black frame shape on each slide, notes shrunk to fit), LibreOffice headless exports it to PDF
+// (impress_pdf_Export, notes pages through its filter options), and PDFsharp 6.2.4 sets the open password.
 using System;
 using System.IO;
 using System.Linq;
@@ -24,7 +24,7 @@ namespace Aspose.Slides.Export
     {
         /// <summary>只导出幻灯片。</summary>
         None,
-        /// <summary>导出备注页 (幻灯片在上, 备注在下; LibreOffice 的备注页每张幻灯片一页, 备注过长时截断)。</summary>
+        /// <summary>导出备注页 (幻灯片在上, 备注在下), 每张幻灯片一页, 备注过长时缩小文字放下全部备注。</summary>
         BottomFull,
         /// <summary>导出备注页, 每张幻灯片一页, 备注过长时截断。</summary>
         BottomTruncated
@@ -56,12 +56,14 @@ namespace Aspose.Slides.Export
     {
         internal static void Save(Presentation presentation, string fileName, PdfOptions options)
         {
+            NotesPositions position = (options.SlidesLayoutOptions as NotesCommentsLayoutingOptions)?.NotesPosition ?? NotesPositions.None;
             byte[] pptx = presentation.Build(doc =>
             {
                 foreach (SlidePart part in doc.PresentationPart.SlideParts)
                 {
                     if (options.ShowHiddenSlides) part.Slide.Show = null;
                     if (options.DrawSlidesFrame) AddFrame(doc.PresentationPart, part);
+                    if (position == NotesPositions.BottomFull && part.NotesSlidePart != null) ShrinkNotesToFit(part.NotesSlidePart);
                 }
             });
             string dir = Path.Combine(Path.GetTempPath(), "dt_slides_" + Guid.NewGuid().ToString("N"));
@@ -69,7 +71,7 @@ namespace Aspose.Slides.Export
             string temp = Path.Combine(dir, "slides.pptx");
             File.WriteAllBytes(temp, pptx);
 
-            bool notes = (options.SlidesLayoutOptions as NotesCommentsLayoutingOptions)?.NotesPosition is NotesPositions.BottomFull or NotesPositions.BottomTruncated;
+            bool notes = position != NotesPositions.None;
             string filter = "{\"Quality\":{\"type\":\"long\",\"value\":\"" + Math.Max(1, Math.Min(100, (int)options.JpegQuality)) + "\"}"
                 + (notes ? ",\"ExportNotesPages\":{\"type\":\"boolean\",\"value\":\"true\"},\"ExportOnlyNotesPages\":{\"type\":\"boolean\",\"value\":\"true\"}" : "")
                 + "}";
@@ -89,6 +91,23 @@ namespace Aspose.Slides.Export
             else
             {
                 File.Copy(pdf, fileName, true);
+            }
+        }
+
+        /// <summary>备注文字框设为"溢出时缩小文字", LibreOffice 导出时把全部备注缩放到备注页内。</summary>
+        private static void ShrinkNotesToFit(NotesSlidePart notes)
+        {
+            foreach (P.Shape shape in notes.NotesSlide.Descendants<P.Shape>())
+            {
+                P.PlaceholderShape placeholder = shape.NonVisualShapeProperties?.ApplicationNonVisualDrawingProperties?.PlaceholderShape;
+                A.BodyProperties body = shape.TextBody?.BodyProperties;
+                if (placeholder?.Type?.Value != P.PlaceholderValues.Body || body == null) continue;
+                body.RemoveAllChildren<A.NoAutoFit>();
+                body.RemoveAllChildren<A.ShapeAutoFit>();
+                body.RemoveAllChildren<A.NormalAutoFit>();
+                A.PresetTextWarp warp = body.GetFirstChild<A.PresetTextWarp>();
+                if (warp != null) body.InsertAfter(new A.NormalAutoFit(), warp);
+                else body.PrependChild(new A.NormalAutoFit());
             }
         }
 
