@@ -264,7 +264,14 @@ namespace DocumentTools
 		//播放音乐
 		private void PlayCXKMusic_Click(object sender, EventArgs e)
 		{
-			Util.PlayMp3WithStream("zdsny");
+			try
+			{
+				Util.PlayMp3WithStream("zdsny");
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 

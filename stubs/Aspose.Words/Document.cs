@@ -42,6 +42,7 @@ namespace Aspose.Words
         internal string PdfCache;
         internal List<(int Paragraph, int Char)> PageStartsCache;
         internal bool RemoveInfo;
+        internal bool FontWarningsGiven;
 
         internal MainDocumentPart Main => Package.MainDocumentPart;
         internal W.Body Body => Main.Document.Body;

@@ -548,7 +548,8 @@ namespace DocumentTools.Stubs
         /// <summary>告警: fonts the document names that are not installed here (they are drawn with a substitute).</summary>
         private static void ReportFontWarnings(Document doc)
         {
-            if (doc.WarningCallback == null) return;
+            if (doc.WarningCallback == null || doc.FontWarningsGiven) return;
+            doc.FontWarningsGiven = true;
             if (_installedFonts == null)
                 using (var fonts = new System.Drawing.Text.InstalledFontCollection())
                     _installedFonts = new HashSet<string>(fonts.Families.Select(f => f.Name), StringComparer.OrdinalIgnoreCase);

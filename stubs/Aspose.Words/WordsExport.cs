@@ -243,7 +243,6 @@ namespace DocumentTools.Stubs
                     if (e is W.Shading sh) { sh.ThemeFill = null; sh.ThemeColor = null; sh.ThemeFillShade = null; sh.ThemeFillTint = null; }
                 }
             }
-            copy.WarningCallback = doc.WarningCallback;
             return copy;
         }
 

@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using NTwain.Data;
 
@@ -99,6 +98,7 @@ namespace NTwain
         private const int SheetsInFeeder = 5;
         private readonly TwainSession session;
         private bool isOpen;
+        private Control invoker;
 
         internal DataSource(TwainSession session)
         {
@@ -131,16 +131,18 @@ namespace NTwain
             {
                 return ReturnCode.Failure;
             }
-            // 与 TWAIN 一样, 页面在 Enable 返回之后才到达 (经调用线程的消息循环)
-            var context = SynchronizationContext.Current ?? new SynchronizationContext();
             if (mode == SourceEnableMode.ShowUIOnly)
             {
-                ShowSettings(context);
+                ShowSettings();
+                return ReturnCode.Success;
             }
-            else
+            // 与 TWAIN 一样, 页面在 Enable 返回之后才经调用线程 (界面线程) 的消息循环到达
+            if (invoker == null)
             {
-                context.Post(_ => Scan(), null);
+                invoker = new Control();
+                invoker.CreateControl();
             }
+            invoker.BeginInvoke(new Action(Scan));
             return ReturnCode.Success;
         }
 
@@ -219,7 +221,7 @@ namespace NTwain
         }
 
         // 设置窗口 (非模态): 关闭后写回能力项并触发 SourceDisabled
-        private void ShowSettings(SynchronizationContext context)
+        private void ShowSettings()
         {
             var caps = Capabilities;
             var form = new Form { Text = Name, FormBorderStyle = FormBorderStyle.FixedDialog, Width = 360, Height = 250, StartPosition = FormStartPosition.CenterScreen };
@@ -245,7 +247,7 @@ namespace NTwain
                     caps.CapDuplexEnabled.SetValue(duplex.Checked ? BoolType.TRUE : BoolType.FALSE);
                     caps.ICapAutoDiscardBlankPages.SetValue(blank.Checked ? BlankPage.Auto : BlankPage.Disabled);
                 }
-                context.Post(_ => session.RaiseSourceDisabled(), null);
+                session.RaiseSourceDisabled();
             };
             form.Show();
         }
