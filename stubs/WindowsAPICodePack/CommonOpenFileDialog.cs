@@ -4,6 +4,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Microsoft.WindowsAPICodePack.Dialogs
@@ -48,13 +49,18 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
 
         public CommonFileDialogResult ShowDialog()
         {
-            // 调用方可能在线程池线程上 (UI.AddFilesToListView): 对话框放到主窗体的线程上显示
-            Form owner = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
-            if (owner != null && owner.InvokeRequired)
+            // 调用方可能在线程池线程上 (UI.AddFilesToListView), 而界面线程正等待其结果 (Task.Result):
+            // 与原对话框一样不经界面线程, 在自己的 STA 线程上显示
+            if (Thread.CurrentThread.GetApartmentState() == ApartmentState.STA)
             {
-                return (CommonFileDialogResult)owner.Invoke(new System.Func<CommonFileDialogResult>(() => Show(owner)));
+                return Show(null);
             }
-            return Show(owner);
+            CommonFileDialogResult result = CommonFileDialogResult.None;
+            var thread = new Thread(() => result = Show(null));
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            return result;
         }
 
         private CommonFileDialogResult Show(IWin32Window owner)
