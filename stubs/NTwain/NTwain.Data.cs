@@ -79,15 +79,9 @@ namespace NTwain.Data
         public override string ToString() => value.ToString(CultureInfo.InvariantCulture);
     }
 
+    /// <summary>程序的身份 (替身会话不需要其内容)</summary>
     public class TWIdentity
     {
-        public string ProductName { get; private set; }
-
-        public DataGroups DataGroup { get; private set; }
-
-        public static TWIdentity CreateFromAssembly(DataGroups supportedGroups, Assembly assembly)
-        {
-            return new TWIdentity { ProductName = assembly.GetName().Name, DataGroup = supportedGroups };
-        }
+        public static TWIdentity CreateFromAssembly(DataGroups supportedGroups, Assembly assembly) => new TWIdentity();
     }
 }

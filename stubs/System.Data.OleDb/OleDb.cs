@@ -7,7 +7,6 @@
 // Only the members Util.cs calls.
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -105,23 +104,21 @@ namespace System.Data.OleDb
     public sealed class OleDbDataReader : IDisposable
     {
         private readonly SqliteCommand command;
-        internal readonly SqliteDataReader Reader;
+        private readonly SqliteDataReader reader;
 
         internal OleDbDataReader(SqliteCommand command)
         {
             this.command = command;
-            Reader = command.ExecuteReader();
+            reader = command.ExecuteReader();
         }
 
-        public object this[string name] => Reader[name];
+        public object this[string name] => reader[name];
 
-        public bool Read() => Reader.Read();
-
-        public void Close() => Dispose();
+        public bool Read() => reader.Read();
 
         public void Dispose()
         {
-            Reader.Dispose();
+            reader.Dispose();
             command.Dispose();
         }
     }

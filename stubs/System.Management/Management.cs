@@ -65,8 +65,6 @@ namespace System.Management
             this.items = items.ToList();
         }
 
-        public int Count => items.Count;
-
         public IEnumerator<ManagementBaseObject> GetEnumerator() => items.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

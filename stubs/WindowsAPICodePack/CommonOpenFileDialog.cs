@@ -1,6 +1,7 @@
 // 替身 (stand-in) for Microsoft.WindowsAPICodePack.Dialogs (CommonOpenFileDialog), not served.
 // Hands the work on to Mono's WinForms OpenFileDialog (files) and FolderBrowserDialog (folders).
 // Only the members Util.ShowSelectDialog calls. Mono's folder dialog picks one folder at a time.
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -49,13 +50,39 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
 
         public CommonFileDialogResult ShowDialog()
         {
-            // 调用方可能在线程池线程上 (UI.AddFilesToListView), 而界面线程正等待其结果 (Task.Result):
-            // 与原对话框一样不经界面线程, 在自己的 STA 线程上显示
-            if (Thread.CurrentThread.GetApartmentState() == ApartmentState.STA)
+            Form owner = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            if (owner == null || !owner.InvokeRequired)
             {
-                return Show(null);
+                return Show(owner);
             }
+            // 调用方在线程池线程上 (UI.AddFilesToListView). Mono 下两个线程同时运行消息循环会互相抢走窗口事件而卡住,
+            // 所以对话框放到界面线程上显示; 界面线程若正等着这个结果 (Task.Result), 半秒内轮不到它,
+            // 就像原对话框那样不经界面线程, 在自己的 STA 线程上显示.
+            var started = new ManualResetEventSlim();
+            object gate = new object();
+            bool abandoned = false;
             CommonFileDialogResult result = CommonFileDialogResult.None;
+            IAsyncResult call = owner.BeginInvoke(new Action(() =>
+            {
+                lock (gate)
+                {
+                    if (abandoned) return;
+                    started.Set();
+                }
+                result = Show(owner);
+            }));
+            if (!started.Wait(500))
+            {
+                lock (gate)
+                {
+                    abandoned = !started.IsSet;
+                }
+            }
+            if (!abandoned)
+            {
+                owner.EndInvoke(call);
+                return result;
+            }
             var thread = new Thread(() => result = Show(null));
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
