@@ -3239,11 +3239,13 @@ namespace DocumentTools
             List<string> TempFileList = new List<string>();
             Document TempDocument = new Document();
             DocumentBuilder TempPicturePdfBuilder = new DocumentBuilder(TempDocument);
+            int PicturePdfIndex = -1;
             pdfFileNames.ForEach(FileName =>
             {
                 if (Path.GetExtension(FileName) != ".pdf")
                 {
-                    //如果不是pdf格式则作为图片插入
+                    //如果不是pdf格式则作为图片插入, 图片文档在第一张图片的位置合并
+                    if (PicturePdfIndex < 0) PicturePdfIndex = TempFileList.Count;
                     TempPicturePdfBuilder.InsertImage(FileName);
                     TempPicturePdfBuilder.Writeln();
                 }
@@ -3252,6 +3254,12 @@ namespace DocumentTools
                     TempFileList.Add(FileName);
                 }
             });
+            if (PicturePdfIndex >= 0)
+            {
+                string PicturePdfFileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+                TempDocument.Save(PicturePdfFileName);
+                TempFileList.Insert(PicturePdfIndex, PicturePdfFileName);
+            }
             Aspose.Pdf.Facades.PdfFileEditor pdfEditor = new Aspose.Pdf.Facades.PdfFileEditor();
             // PDFs are joined in list order.
             pdfEditor.Concatenate(TempFileList.ToArray(), mergrePdfFileName);

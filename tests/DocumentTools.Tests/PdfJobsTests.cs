@@ -106,6 +106,19 @@ namespace DocumentTools.Tests
             }
         }
 
+        [Fact]
+        public void MergePdf_ImagesInTheListBecomePagesAtTheFirstImage()
+        {
+            string a = MakePdf("a.pdf", 1), b = MakePdf("b.pdf", 1);
+            string red = MakeImage("red.png", 60, 40, Color.Red);
+            Util.MergerPdfFIle(new List<string> { a, red, b }, P("merged.pdf"));
+            var texts = PageTexts(P("merged.pdf"));
+            Assert.Equal(3, texts.Count);
+            Assert.StartsWith("a page 1", texts[0]);
+            Assert.StartsWith("b page 1", texts[2]);
+            Assert.True(CountPixels(Render(P("merged.pdf"), 2, 72), c => c.R > 200 && c.G < 80 && c.B < 80) > 100);
+        }
+
         // ---------- 27 拆分PDF ----------
 
         [Fact]
