@@ -584,7 +584,7 @@ namespace DocumentTools
                                     BodyForm.MainForm.html2pdf_timeout.Value,
                                     BodyForm.MainForm.html2pdf_wait_timeout.Value,
                                     BodyForm.MainForm.html2pdf_wait_all_resource.Checked
-                                    );
+                                    ).GetAwaiter().GetResult();
                                 break;
                             case ConvertFileType.Word2EPUB:
                                 // DPI falls back to 100 when the box is blank. Non-numeric text

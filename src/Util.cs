@@ -1021,12 +1021,11 @@ namespace DocumentTools
         /// <summary>
         /// Html转 PDF(需下载puppeteersharp)
         /// </summary>
-        public static async void ConvertHtml2PDFAsync(string DocumentFileName, string SavedFileName, string ChromeDriverPath, int PdfPaperSizeIndex, bool isLand, bool isUseCss, string TopPx, string LeftPx, string BottomPx, string RightPx, decimal DefaultTimeOut, decimal WaitTimeOut, bool WaitAllResouce)
+        public static async System.Threading.Tasks.Task ConvertHtml2PDFAsync(string DocumentFileName, string SavedFileName, string ChromeDriverPath, int PdfPaperSizeIndex, bool isLand, bool isUseCss, string TopPx, string LeftPx, string BottomPx, string RightPx, decimal DefaultTimeOut, decimal WaitTimeOut, bool WaitAllResouce)
         {
-            // Being async void, the method returns to its caller at the first await. Completion
-            // can't be awaited, and exceptions surface on the captured synchronization context.
-            // Without an existing browser executable path nothing happens and no error is
-            // reported.
+            // The caller waits on the returned task, so the PDF exists when it moves on and an
+            // exception reaches its error box. Without an existing browser executable path
+            // nothing happens and no error is reported.
             if (ChromeDriverPath != string.Empty && ChromeDriverPath != null && File.Exists(ChromeDriverPath))
             {
                 // Launches the given Chrome or Chromium executable headless. No browser is

@@ -266,9 +266,7 @@ namespace DocumentTools.Tests
         public void ConvertHtml2PdfAsync_PrintsThePageWithChromium()
         {
             File.WriteAllText(P("page.html"), "<html><body><h1>Hello PDF</h1></body></html>");
-            Util.ConvertHtml2PDFAsync(P("page.html"), P("page.pdf"), "/usr/bin/chromium", 4, true, false, "10", "10", "10", "10", 30, 30, false);
-            // async void: 等待文件写完
-            for (int i = 0; i < 120 && !IsCompletePdf(P("page.pdf")); i++) System.Threading.Thread.Sleep(500);
+            Util.ConvertHtml2PDFAsync(P("page.html"), P("page.pdf"), "/usr/bin/chromium", 4, true, false, "10", "10", "10", "10", 30, 30, false).GetAwaiter().GetResult();
             using (var pdf = UglyToad.PdfPig.PdfDocument.Open(P("page.pdf")))
             {
                 Assert.Contains("Hello PDF", Words(pdf.GetPage(1)));
@@ -276,10 +274,11 @@ namespace DocumentTools.Tests
             }
         }
 
-        private static bool IsCompletePdf(string file)
+        [Fact]
+        public void ConvertHtml2PdfAsync_ABrowserThatFailsReachesTheCaller()
         {
-            try { return File.Exists(file) && File.ReadAllText(file).TrimEnd().EndsWith("%%EOF"); }
-            catch (IOException) { return false; }
+            File.WriteAllText(P("page.html"), "<html><body>x</body></html>");
+            Assert.ThrowsAny<Exception>(() => Util.ConvertHtml2PDFAsync(P("page.html"), P("page.pdf"), "/bin/false", 4, false, false, "0", "0", "0", "0", 5, 5, false).GetAwaiter().GetResult());
         }
 
         // ---------- 46/47/48 简易二维码生成 / 批量生成 / 识别 ----------
