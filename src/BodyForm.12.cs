@@ -275,6 +275,7 @@ namespace DocumentTools
             barcodeMutilList.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             barcodeMutilList.RowsDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             barcodeMutilList.AllowUserToDeleteRows = true;
+            barcodeMutilList.AllowUserToAddRows = false;
             barcodeMutilList.Font = new System.Drawing.Font("宋体", 12);
             barcodeMutilList.BackgroundColor = WinColors.AliceBlue;
 
@@ -487,17 +488,8 @@ namespace DocumentTools
                     TempListView.DragDrop += new DragEventHandler(ListviewDragDrop);
                     //注册左键列标头排序
                     TempListView.ColumnClick += new ColumnClickEventHandler(ListviewSortHandler);
-                    //注册右键菜单
-                    TempListView.MouseClick += new MouseEventHandler(
-                        (MouseSender, MouseEvent) =>
-                        {
-                            if (MouseEvent.Button == MouseButtons.Right)
-                            {
-                                // The click location is relative to the list, so the menu opens
-                                // where the user clicked.
-                                ListViewRightMenu.Show(TempListView, MouseEvent.Location);
-                            }
-                        });
+                    //注册右键菜单：作为列表自己的右键菜单打开，菜单项才能从SourceControl取得该列表
+                    TempListView.ContextMenuStrip = ListViewRightMenu;
                 }
             });
         }

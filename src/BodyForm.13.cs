@@ -238,7 +238,8 @@ namespace DocumentTools
                     { "ShowTabPageIco", "on" },
                     { "ChromeDriverPath", "" },
                     { "FormWidth", "1037" },
-                    { "FormHeight", "884" }
+                    { "FormHeight", "884" },
+                    { "Netfx35DownloadUrl", Netfx35DefaultUrl }
                 }, true);
                 MessageBox.Show("配置文件已初始化，重启软件后生效", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -441,6 +442,8 @@ namespace DocumentTools
                 // 图片在显示期间需要流保持打开，所以不释放流
                 PreviewStream.Position = 0;
                 barcodePreviewBox.Image = Image.FromStream(PreviewStream);
+                // 记下已生成条码（设计器放入的占位图片不能保存或复制）
+                barcodePreviewBox.Tag = barcodeTextContentBox.Text;
             }
             catch (Exception ex)
             {
@@ -453,7 +456,7 @@ namespace DocumentTools
         /// </summary>
         private void SaveBarCodePreview_Click(object sender, EventArgs e)
         {
-            if (barcodePreviewBox.Image == null)
+            if (barcodePreviewBox.Tag == null)
             {
                 MessageBox.Show("请先生成条码", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -477,10 +480,12 @@ namespace DocumentTools
         /// </summary>
         private void barcodeCopyImage_Click(object sender, EventArgs e)
         {
-            if (barcodePreviewBox.Image != null)
+            if (barcodePreviewBox.Tag == null)
             {
-                Clipboard.SetImage(barcodePreviewBox.Image);
+                MessageBox.Show("请先生成条码", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
+            Clipboard.SetImage(barcodePreviewBox.Image);
         }
 
         /// <summary>

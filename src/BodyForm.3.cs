@@ -438,10 +438,13 @@ namespace DocumentTools
             }
         }
 
+        //.NET 3.5 离线包的原下载地址（配置文件Netfx35DownloadUrl的默认值）
+        private const string Netfx35DefaultUrl = "http://runtime-mirror.example:3002/directlink/default/Windows%E8%BD%AF%E4%BB%B6/GorunTime%E8%BF%90%E8%A1%8C%E5%BA%93%E5%90%88%E9%9B%86/GoRuntime_DotNetFramework_3.x.zip";
+
         private void DownloadNetfx35_Click(object sender, EventArgs e)
         {
             // 下载地址取配置文件的Netfx35DownloadUrl，没有该项时为原地址
-            Util.DownloadFile(System.Configuration.ConfigurationManager.AppSettings["Netfx35DownloadUrl"] ?? "http://runtime-mirror.example:3002/directlink/default/Windows%E8%BD%AF%E4%BB%B6/GorunTime%E8%BF%90%E8%A1%8C%E5%BA%93%E5%90%88%E9%9B%86/GoRuntime_DotNetFramework_3.x.zip",
+            Util.DownloadFile(System.Configuration.ConfigurationManager.AppSettings["Netfx35DownloadUrl"] ?? Netfx35DefaultUrl,
                 "Net35.zip", Downloadfx35Progress, ProcessLabel);
         }
 

@@ -555,6 +555,8 @@ namespace DocumentTools
                                     //扩展名跟随原文件
                                     var SourceExtension = Path.GetExtension(SourceFilePath);
                                     FilePath = Path.Combine(SelectSavePathstring, SourceFileNameOnly + SourceExtension);
+                                    //列表中显示实际写入的文件
+                                    TargetSaveFilePath = FilePath;
                                 }
                                 Util.CompressImage(
                                     SourceFilePath,

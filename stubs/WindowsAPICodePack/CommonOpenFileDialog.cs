@@ -50,7 +50,8 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
 
         public CommonFileDialogResult ShowDialog()
         {
-            Form owner = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            // 所有者: 显示着的窗体优先 (主窗体), 不用已隐藏的
+            Form owner = Application.OpenForms.Cast<Form>().OrderBy(f => !f.Visible).FirstOrDefault();
             if (owner == null || !owner.InvokeRequired)
             {
                 return Show(owner);

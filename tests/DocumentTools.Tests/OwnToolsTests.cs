@@ -16,7 +16,7 @@ namespace DocumentTools.Tests
 {
     /// <summary>
     /// 一个显示着的主窗体, 整个测试类共用: 在自己的界面线程上创建并运行消息循环 (关闭窗体会 Environment.Exit, 所以不关闭).
-    /// 定时器像用户一样应答本线程的模态对话框: 消息框记下文字并按 Yes/OK (AnswerNo 时按 No), 保存对话框填入 SaveAs 并保存.
+    /// 定时器像用户一样应答本线程的模态对话框: 消息框记下文字并按 Yes/OK (AnswerNo 时按 No), 保存/打开文件对话框填入 SaveAs 并确定, 文件夹对话框选 SaveAs 并确定.
     /// </summary>
     public class OwnToolsForm : IDisposable
     {
@@ -67,11 +67,21 @@ namespace DocumentTools.Tests
                 var buttons = ((Button[])box.GetType().GetField("buttons", Any).GetValue(box)).Where(b => b != null).ToList();
                 (buttons.FirstOrDefault(b => b.Text == (AnswerNo ? "No" : "Yes")) ?? buttons[0]).PerformClick();
             }
-            var dialog = (Form)typeof(CommonDialog).GetField("form", Any).GetValue(Form.SaveFileDialog);
-            if (dialog != null && dialog.Visible)
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "DialogForm").ToList())
             {
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(Form.SaveFileDialog)).Text = SaveAs;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(Form.SaveFileDialog)).PerformClick();
+                object dialog = box.GetType().GetField("owner", Any).GetValue(box);
+                if (dialog is FileDialog && !box.InvokeRequired)
+                {
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = SaveAs;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
+                }
+                else if (dialog is FolderBrowserDialog && box.Tag == null)
+                {
+                    // 处理函数在线程池线程上选文件夹: 对话框可能在替身自己的线程上 (其他测试类的窗体排在 OpenForms 前面时), 只应答一次
+                    box.Tag = SaveAs;
+                    typeof(FolderBrowserDialog).GetField("selectedPath", Any).SetValue(dialog, SaveAs);
+                    box.BeginInvoke(new Action(((Button)typeof(FolderBrowserDialog).GetField("okButton", Any).GetValue(dialog)).PerformClick));
+                }
             }
         }
 
@@ -327,7 +337,8 @@ namespace DocumentTools.Tests
         {
             fx.SaveAs = P("tls.reg");
             fx.Click("ReleaseRegistry_Click", fx.Get<Button>("ReleaseRegistry"));
-            Assert.StartsWith("Windows Registry Editor Version 5.00", File.ReadAllText(P("tls.reg"), Encoding.Default));
+            // 每行以一个 CRLF 结尾
+            Assert.StartsWith("Windows Registry Editor Version 5.00\r\n\r\n;", File.ReadAllText(P("tls.reg"), Encoding.Default));
             Assert.Equal("释放完成，请用管理员身份运行本文件", fx.LastMessage());
         }
 
@@ -378,6 +389,76 @@ namespace DocumentTools.Tests
             return port;
         }
 
+        // ---- 35 压缩图片, 46 简易二维码, 47 批量条码 ----
+
+        [Fact]
+        public void CompressedImageKeepingItsExtensionShownInTheList()
+        {
+            using (var bmp = new Bitmap(40, 30)) bmp.Save(P("photo.png"), System.Drawing.Imaging.ImageFormat.Png);
+            Directory.CreateDirectory(P("out"));
+            var list = fx.Get<ListView>("CompressImageFileList");
+            fx.Ui(() =>
+            {
+                list.Items.Clear();
+                list.Items.Add(P("photo.png")).SubItems.Add(Util.GetNowDateTime());
+                fx.Get<CheckBox>("CompressImage_NotUseSelfExt").Checked = false;
+            });
+            fx.AnswerNo = true;
+            fx.SaveAs = P("out");
+            fx.Click("CompressImage_Click", fx.Get<Button>("CompressImage"));
+            fx.WaitFor(() => fx.LastMessage() == "处理完毕，是否需要打开转换后目录？", 60);
+            // 输出保留源后缀名: 列表中是实际写入的文件和它的大小
+            string written = Path.Combine(P("out"), "photo.png");
+            Assert.Equal(new[] { written, Util.GetFileSizeDisplayString(new FileInfo(written).Length) }, fx.Ui(() => new[] { list.Items[0].SubItems[2].Text, list.Items[0].SubItems[3].Text }));
+        }
+
+        [Fact]
+        public void BarcodePreviewSavedAndCopiedOnlyAfterGenerating()
+        {
+            // 预览框里是设计器放入的占位图片
+            fx.SaveAs = P("code.png");
+            fx.Click("SaveBarCodePreview_Click");
+            fx.Click("barcodeCopyImage_Click");
+            Assert.Equal(2, fx.Messages.Count(m => m == "请先生成条码"));
+            Assert.False(File.Exists(P("code.png")));
+            fx.Ui(() => fx.Get<TextBox>("barcodeTextContentBox").Text = "A01");
+            fx.Click("GenerateBarCode_Click");
+            fx.Click("SaveBarCodePreview_Click");
+            using (var bmp = new Bitmap(P("code.png"))) Assert.Equal("A01", Util.ReadBarCodeContent(bmp));
+        }
+
+        [Fact]
+        public void BarcodeTemplateSelectedShowsItsRows()
+        {
+            fx.SaveAs = P("template.xlsx");
+            fx.Click("ExportBarCodeTempLate_Click");
+            fx.Click("barcodeTemplateUpload_Click");
+            var grid = fx.Get<DataGridView>("barcodeMutilList");
+            Assert.Equal(new[] { "1", "示例标题", "示例内容" }, fx.Ui(() => new[] { grid.RowCount.ToString(), grid.Rows[0].Cells["标题"].Value.ToString(), grid.Rows[0].Cells["内容"].Value.ToString() }));
+            Assert.StartsWith("模板导出完成", fx.LastMessage());
+        }
+
+        // ---- G5, G6 文件列表的右键菜单 ----
+
+        [Fact]
+        public void ListRightMenuActsOnTheListItWasOpenedOn()
+        {
+            File.WriteAllText(P("a.txt"), "");
+            var list = fx.Get<ListView>("PdfFileListView");
+            fx.Ui(() =>
+            {
+                list.Items.Clear();
+                list.Items.Add(P("a.txt")).Focused = true;
+                // 在列表上松开右键 (Mono 由此打开列表的右键菜单)
+                var up = Message.Create(list.Handle, 0x0205, IntPtr.Zero, (IntPtr)((20 << 16) | 20));
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { up });
+            });
+            fx.Ui(() => fx.Get<ToolStripMenuItem>("获取PDF文件版本信息ToolStripMenuItem").PerformClick());
+            fx.WaitFor(() => fx.LastMessage() == "暂不支持获取该文件信息");
+            fx.Ui(() => fx.Get<ToolStripMenuItem>("删除本项ToolStripMenuItem").PerformClick());
+            Assert.Equal(0, fx.Ui(() => list.Items.Count));
+        }
+
         // ---- G7 功能分类菜单, G8 软件设置菜单 ----
 
         [Fact]
@@ -410,11 +491,11 @@ namespace DocumentTools.Tests
         [Fact]
         public void SettingsSavedAndReadAfterRestart()
         {
-            // 旧配置里有一个多余的键: “初始化配置文件”之后只留下 InitConfigSettings 读取的键
+            // 旧配置里有一个多余的键: “初始化配置文件”之后只留下程序读取的键
             string[] seen = OwnToolsChild.Start("settings", dir, ("StartPageIndex", "5"), ("Unused", "1"));
-            string[] keys = { "StartPageIndex", "TabPageHeighLight", "ShowOpenTargetDialog", "HidePageIndex", "ListViewLineHeight", "ListViewShowGridLines", "ShowTabPageIco", "ChromeDriverPath", "FormWidth", "FormHeight" };
+            string[] keys = { "StartPageIndex", "TabPageHeighLight", "ShowOpenTargetDialog", "HidePageIndex", "ListViewLineHeight", "ListViewShowGridLines", "ShowTabPageIco", "ChromeDriverPath", "FormWidth", "FormHeight", "Netfx35DownloadUrl" };
             Assert.Equal(keys.Select(k => k + "=" + System.Configuration.ConfigurationManager.AppSettings[k]).OrderBy(l => l), seen.TakeWhile(l => l != "saved").OrderBy(l => l));
-            Assert.Equal(new[] { "StartPageIndex=3", "TabPageHeighLight=on", "ShowOpenTargetDialog=off", "HidePageIndex=", "ListViewLineHeight=40", "ListViewShowGridLines=off", "ShowTabPageIco=off", "ChromeDriverPath=/usr/bin/chromium", "FormWidth=600", "FormHeight=400" }.OrderBy(l => l),
+            Assert.Equal(new[] { "StartPageIndex=3", "TabPageHeighLight=on", "ShowOpenTargetDialog=off", "HidePageIndex=", "ListViewLineHeight=40", "ListViewShowGridLines=off", "ShowTabPageIco=off", "ChromeDriverPath=/usr/bin/chromium", "FormWidth=600", "FormHeight=400", "Netfx35DownloadUrl=" + System.Configuration.ConfigurationManager.AppSettings["Netfx35DownloadUrl"] }.OrderBy(l => l),
                 seen.SkipWhile(l => l != "saved").Skip(1).TakeWhile(l => l != "restarted").OrderBy(l => l));
             // 重启后的窗体按这些设置显示
             Assert.Equal(new[] { "3", "OwnerDrawFixed", "off", "40", "off", "off", "/usr/bin/chromium", "600x400" }, seen.SkipWhile(l => l != "restarted").Skip(1));
