@@ -2,6 +2,10 @@
 // fills into its combos. Only the members the program's built files call.
 // Real work is handed on to PDFsharp 6.2.4 (open, save, import pages, draw, metadata, version),
 // PdfPig 0.1.16 (text lines, bookmarks) and Debian's pdftoppm (page images, see Devices.cs).
+// A file PDFsharp will not open for modification (a user password given, or only an owner password set,
+// so it opens with no password) is read in PDFsharp's import mode with the password given; its pages and
+// document info are copied into a new, unprotected document: its bookmarks, XMP metadata and other
+// document-level parts are not carried over.
 // What no served package does, and what this stand-in therefore does NOT do:
 //  - PdfFormat PDF/A, PDF/UA and PDF/X: there is no conformance conversion engine, so PdfFormat offers
 //    only the plain version changes v_1_0 … v_2_0 (the PDF版本转换 combo lists what the enum holds). They
@@ -23,7 +27,7 @@ using PdfSharp.Pdf.IO;
 
 namespace Aspose.Pdf
 {
-    /// <summary>PDF 文档 (PDFsharp PdfDocument, opened for modification).</summary>
+    /// <summary>PDF 文档 (PDFsharp PdfDocument, opened for modification, or a copy of the pages of a protected file).</summary>
     public sealed class Document : IDisposable
     {
         internal PdfDocument Pdf;
@@ -49,9 +53,18 @@ namespace Aspose.Pdf
             PdfFonts.Ensure();
             SourceFile = filename;
             SourcePassword = string.IsNullOrEmpty(password) ? null : password;
-            Pdf = SourcePassword == null
-                ? PdfReader.Open(filename, PdfDocumentOpenMode.Modify)
-                : PdfReader.Open(filename, SourcePassword, PdfDocumentOpenMode.Modify);
+            try { Pdf = PdfReader.Open(filename, SourcePassword, PdfDocumentOpenMode.Modify); }
+            catch (PdfReaderException)
+            {
+                // PDFsharp 只许凭权限密码修改: 以导入方式 (凭打开密码或无密码) 读出, 各页和文档属性复制到新的不加密文档
+                using (PdfDocument source = PdfReader.Open(filename, SourcePassword, PdfDocumentOpenMode.Import))
+                {
+                    Pdf = new PdfDocument { Version = Math.Max(12, source.Version) };
+                    foreach (PdfPage page in source.Pages) Pdf.AddPage(page);
+                    foreach (string key in source.Info.Elements.Keys) Pdf.Info.Elements[key] = source.Info.Elements[key];
+                }
+                Changed = true;
+            }
         }
 
         public PageCollection Pages => pages ??= new PageCollection(this);

@@ -421,6 +421,24 @@ namespace DocumentTools.Tests
             }
         }
 
+        [Fact]
+        public void PdfToWord_UserPasswordAndOwnerPasswordOnly()
+        {
+            string src = MakePdf("doc.pdf", 1);
+            foreach (var (name, user) in new[] { ("user.pdf", "open"), ("owner.pdf", "") })
+            {
+                using (PdfDocument pdf = PdfSharp.Pdf.IO.PdfReader.Open(src))
+                {
+                    pdf.SecuritySettings.UserPassword = user;
+                    pdf.SecuritySettings.OwnerPassword = "owner";
+                    pdf.Save(P(name));
+                }
+                using (new BodyForm()) Util.ConvertPdf2Word(P(name), P(name + ".docx"), false, false, Aspose.Pdf.DocSaveOptions.RecognitionMode.Flow, user);
+                using (var word = WordprocessingDocument.Open(P(name + ".docx"), false))
+                    Assert.Contains("doc page 1", word.MainDocumentPart.Document.Body.InnerText);
+            }
+        }
+
         // ---------- 特殊二维码校验: PDF 页面渲染 ----------
 
         [Fact]
