@@ -1,6 +1,7 @@
 // 替身公用部分 for Aspose.Pdf (not outside code): Document.OptimizeResources for 压缩PDF and 图片转PDF,
 // done with PDFsharp 6.2.4 (object access, save with Flate) and System.Drawing (image decode/encode):
-//  - images (8-bit RGB/Gray, JPEG or Flate): ResizeImages scales down an image whose resolution where it is
+//  - images (8-bit RGB/Gray, JPEG or Flate, also behind ASCII85/ASCIIHex/Flate in a filter chain):
+//    ResizeImages scales down an image whose resolution where it is
 //    drawn on the page is above MaxResolution; CompressImages re-encodes it as JPEG at ImageQuality
 //    (Encoding = Flate: lossless Flate instead). Version: Standard re-encodes every such image; Fast leaves
 //    JPEG images alone (no JPEG decoding); Mixed tries JPEG and Flate and keeps the smaller. A re-encoded
@@ -117,7 +118,8 @@ namespace DocumentTools.Stubs
         {
             PdfItem f = d.Elements["/Filter"];
             if (f is PdfReference r) f = r.Value;
-            if (f is PdfArray a) return a.Elements.Count == 1 ? a.Elements.GetName(0) : "?";
+            // 过滤器链 (如 [/ASCII85Decode /DCTDecode]): 前面的是 ASCII85、ASCIIHex 或 Flate 时按最后一个算 (解码见 Decode)
+            if (f is PdfArray a) return a.Elements.Take(a.Elements.Count - 1).All(e => e is PdfName m && (m.Value == "/ASCII85Decode" || m.Value == "/ASCIIHexDecode" || m.Value == "/FlateDecode")) ? a.Elements.GetName(a.Elements.Count - 1) : "?";
             return f is PdfName n ? n.Value : f == null ? "" : "?";
         }
 
@@ -135,7 +137,7 @@ namespace DocumentTools.Stubs
         {
             if (jpeg)
             {
-                using (var src = System.Drawing.Image.FromStream(new MemoryStream(img.Stream.Value)))
+                using (var src = System.Drawing.Image.FromStream(new MemoryStream(img.Stream.UnfilteredValue)))
                 {
                     var copy = new Bitmap(src.Width, src.Height, PixelFormat.Format24bppRgb);
                     using (Graphics g = Graphics.FromImage(copy)) g.DrawImage(src, 0, 0, src.Width, src.Height);

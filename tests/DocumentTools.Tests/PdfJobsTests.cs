@@ -439,6 +439,37 @@ namespace DocumentTools.Tests
             }
         }
 
+        [Fact]
+        public void PdfToPptAndCompress_JpegUnderAscii85Filter()
+        {
+            // reportlab 的写法: JPEG 图片存为 [/ASCII85Decode /DCTDecode]
+            string jpg = MakeImage("photo.jpg", 400, 300, Color.Red);
+            var doc = new PdfDocument();
+            using (XGraphics g = XGraphics.FromPdfPage(doc.AddPage()))
+            using (XImage image = XImage.FromFile(jpg))
+                g.DrawImage(image, 50, 50, 400, 300);
+            doc.Save(P("a85.pdf"));
+            using (PdfDocument pdf = PdfSharp.Pdf.IO.PdfReader.Open(P("a85.pdf")))
+            {
+                PdfDictionary img = pdf.Internals.GetAllObjects().OfType<PdfDictionary>().Single(d => d.Elements.GetName("/Subtype") == "/Image");
+                img.Stream.Value = PdfSharp.Pdf.Filters.Filtering.Ascii85Decode.Encode(img.Stream.Value);
+                img.Elements["/Filter"] = new PdfArray(pdf, new PdfName("/ASCII85Decode"), new PdfName("/DCTDecode"));
+                pdf.Save(P("a85.pdf"));
+            }
+            // 分离图片: 图片是那张 JPEG; 不分离: 合成背景图
+            Util.ConvertPDF2PPT(P("a85.pdf"), P("sep.pptx"), false, true, false);
+            using (var ppt = PresentationDocument.Open(P("sep.pptx"), false))
+            using (var stream = ppt.PresentationPart.SlideParts.Single().ImageParts.Single().GetStream())
+            using (var picture = Image.FromStream(stream))
+                Assert.Equal(400, picture.Width);
+            Util.ConvertPDF2PPT(P("a85.pdf"), P("bg.pptx"), false, false, false);
+            // 压缩PDF: 图片重新编码为更小的 JPEG
+            Util.CompressPDF(P("a85.pdf"), P("small.pdf"), false, true, 30, 0, Aspose.Pdf.Optimization.ImageCompressionVersion.Standard, false, false, false, false, false, false);
+            using (var before = UglyToad.PdfPig.PdfDocument.Open(P("a85.pdf")))
+            using (var after = UglyToad.PdfPig.PdfDocument.Open(P("small.pdf")))
+                Assert.True(after.GetPage(1).GetImages().Single().RawBytes.Length < before.GetPage(1).GetImages().Single().RawBytes.Length);
+        }
+
         // ---------- 特殊二维码校验: PDF 页面渲染 ----------
 
         [Fact]
