@@ -3,7 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-PKGS="mono-devel libmono-system-windows-forms4.0-cil libmono-sqlite4.0-cil xvfb xauth fonts-noto-cjk fontconfig poppler-utils libjpeg-turbo-progs libreoffice-writer libreoffice-calc libreoffice-impress chromium"
+PKGS="mono-devel libmono-system-windows-forms4.0-cil libmono-sqlite4.0-cil xvfb xauth fonts-noto-cjk fontconfig poppler-utils libjpeg-turbo-progs ghostscript libreoffice-writer libreoffice-calc libreoffice-impress chromium"
 missing=""
 for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
 if [ -n "$missing" ]; then

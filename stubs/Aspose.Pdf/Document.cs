@@ -1,16 +1,19 @@
 // 替身 (stand-in) for Aspose.Pdf: Document, pages, page info, document info and the enums the program
 // fills into its combos. Only the members the program's built files call.
 // Real work is handed on to PDFsharp 6.2.4 (open, save, import pages, draw, metadata, version),
-// PdfPig 0.1.16 (text lines, bookmarks) and Debian's pdftoppm (page images, see Devices.cs).
+// PdfPig 0.1.16 (text lines, bookmarks), Debian's pdftoppm (page images, see Devices.cs) and Debian's
+// Ghostscript (PDF/A).
 // A file PDFsharp will not open for modification (a user password given, or only an owner password set,
 // so it opens with no password) is read in PDFsharp's import mode with the password given; its pages and
 // document info are copied into a new, unprotected document: its bookmarks, XMP metadata and other
 // document-level parts are not carried over.
 // What no served package does, and what this stand-in therefore does NOT do:
-//  - PdfFormat PDF/A, PDF/UA and PDF/X: there is no conformance conversion engine, so PdfFormat offers
-//    only the plain version changes v_1_0 … v_2_0 (the PDF版本转换 combo lists what the enum holds). They
-//    set the version the file declares (header; for 1.0/1.1 content streams are left uncompressed), they
-//    do not remove features a lower version lacks (transparency, compressed images, …).
+//  - PdfFormat: the plain version changes v_1_0 … v_2_0 set the version the file declares (header; for
+//    1.0/1.1 the streams PDFsharp writes anew are left uncompressed, streams already Flate-compressed in the
+//    file stay so); they do not remove features a lower version lacks (transparency, compressed images, …).
+//    PDF_A_1B, PDF_A_2B, PDF_A_3B are written by Ghostscript's pdfwrite (-dPDFA, sRGB output intent from
+//    the srgb.icc gs ships, PDFACompatibilityPolicy=1: what PDF/A forbids is left out). No PDF/UA or PDF/X
+//    conversion engine is served, so PdfFormat does not offer them.
 //  - IsPdfaCompliant / IsPdfUaCompliant: no validator; they report what the file's XMP metadata
 //    declares (pdfaid:part / pdfuaid:part), not a validation.
 //  - Optimize(): PDFsharp cannot linearise ("fast web view"); it only makes the saved file use the
@@ -35,6 +38,7 @@ namespace Aspose.Pdf
         internal string SourcePassword;
         internal bool Changed;
         private int targetVersion;
+        private int pdfaPart;
         private string renderCopy;
         private PageCollection pages;
         private DocumentInfo info;
@@ -121,9 +125,10 @@ namespace Aspose.Pdf
             Changed = true;
         }
 
-        /// <summary>转换 PDF 版本 (v_1_0 … v_2_0).</summary>
+        /// <summary>转换 PDF 版本 (v_1_0 … v_2_0); PDF/A 在保存时由 Ghostscript 转换.</summary>
         public bool Convert(Stream outputLog, PdfFormat format, ConvertErrorAction action)
         {
+            if (format >= PdfFormat.PDF_A_1B) { pdfaPart = format - PdfFormat.PDF_A_1B + 1; return true; }
             int version = PdfFormats.VersionNumber(format);
             targetVersion = version;
             try { Pdf.Version = version; }
@@ -154,6 +159,7 @@ namespace Aspose.Pdf
             Pdf.Save(outputFileName);
             // PDFsharp 在保存时可能把版本提高到它写出的特性所需, 也不接受 1.0、1.1: 版本转换要写所选的版本号
             if (targetVersion > 0) PdfFormats.WriteHeaderVersion(outputFileName, targetVersion);
+            if (pdfaPart > 0) PdfFormats.WritePdfA(outputFileName, pdfaPart);
         }
 
         public void Save(string outputFileName, SaveFormat format) => Save(outputFileName);
@@ -365,7 +371,7 @@ namespace Aspose.Pdf
         Delete
     }
 
-    /// <summary>PDF 版本与标准. 替身只能转换版本 (v_*); PDF/A、PDF/UA、PDF/X 没有转换引擎, 选择它们会报错.</summary>
+    /// <summary>PDF 版本 (v_*) 与 PDF/A-1b、2b、3b (Ghostscript); PDF/UA、PDF/X 没有转换引擎, 不提供.</summary>
     public enum PdfFormat
     {
         v_1_0,
@@ -376,7 +382,10 @@ namespace Aspose.Pdf
         v_1_5,
         v_1_6,
         v_1_7,
-        v_2_0
+        v_2_0,
+        PDF_A_1B,
+        PDF_A_2B,
+        PDF_A_3B
     }
 
     public enum HorizontalAlignment
@@ -413,7 +422,7 @@ namespace DocumentTools.Stubs
 {
     internal static class PdfFormats
     {
-        /// <summary>PDFsharp 的版本号 (14 = 1.4); 标准返回 0.</summary>
+        /// <summary>PDFsharp 的版本号 (14 = 1.4), 只用于 v_*.</summary>
         public static int VersionNumber(Aspose.Pdf.PdfFormat f)
         {
             string n = f.ToString();
@@ -432,6 +441,22 @@ namespace DocumentTools.Stubs
                 byte[] v = Encoding.ASCII.GetBytes($"{version / 10}.{version % 10}");
                 fs.Write(v, 0, 3);
             }
+        }
+
+        /// <summary>Ghostscript pdfwrite 把文件改写为 PDF/A-{part}b, 输出意图为 gs 自带的 sRGB ICC.</summary>
+        public static void WritePdfA(string file, int part)
+        {
+            const string icc = "/usr/share/color/icc/ghostscript/srgb.icc";
+            string source = Path.Combine(Path.GetTempPath(), "dt_pdfa_" + Guid.NewGuid().ToString("N") + ".pdf");
+            File.Move(file, source);
+            try
+            {
+                OfficeProcess.Run("gs", $"-q -dBATCH -dNOPAUSE -dPDFA={part} -dPDFACompatibilityPolicy=1 -sColorConversionStrategy=RGB -sDEVICE=pdfwrite --permit-file-read={icc} \"-sOutputFile={file}\" "
+                    + $"-c \"[/_objdef {{icc}} /type /stream /OBJ pdfmark [{{icc}} <</N 3>> /PUT pdfmark [{{icc}} ({icc}) (r) file /PUT pdfmark "
+                    + "[/_objdef {intent} /type /dict /OBJ pdfmark [{intent} <</Type /OutputIntent /S /GTS_PDFA1 /DestOutputProfile {icc} /OutputConditionIdentifier (sRGB)>> /PUT pdfmark "
+                    + $"[{{Catalog}} <</OutputIntents [{{intent}}]>> /PUT pdfmark\" -f \"{source}\"", 300000);
+            }
+            finally { File.Delete(source); }
         }
     }
 }

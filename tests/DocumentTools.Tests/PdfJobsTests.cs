@@ -238,7 +238,7 @@ namespace DocumentTools.Tests
         {
             string src = MakePdf("doc.pdf", 1);
             // 组合框的内容: Enum.GetNames(typeof(PdfFormat)), 由 Enum.Parse 读回
-            foreach (string name in Enum.GetNames(typeof(Aspose.Pdf.PdfFormat)))
+            foreach (string name in Enum.GetNames(typeof(Aspose.Pdf.PdfFormat)).Where(n => n.StartsWith("v_")))
             {
                 var format = (Aspose.Pdf.PdfFormat)Enum.Parse(typeof(Aspose.Pdf.PdfFormat), name);
                 string target = P(name + ".pdf");
@@ -255,6 +255,21 @@ namespace DocumentTools.Tests
             Assert.Contains("PDF文档版本：1.", info);
             Assert.Contains("PDF是否符合PDF/A标准：不符合", info);
             Assert.Equal("4", Util.GetDocumentPages(src));
+        }
+
+        [Fact]
+        public void ConvertPdfCompliance_PdfAChoicesDeclareTheirPart()
+        {
+            string src = MakePdf("doc.pdf", 1);
+            foreach (int part in new[] { 1, 2, 3 })
+            {
+                string target = P($"a{part}.pdf");
+                // 组合框的文字由 Enum.Parse 读回, 如程序
+                Util.ConvertPdfCompliance(src, target, (Aspose.Pdf.PdfFormat)Enum.Parse(typeof(Aspose.Pdf.PdfFormat), $"PDF_A_{part}B"));
+                Assert.Contains("PDF是否符合PDF/A标准：符合", Util.GetPdfVersion(target));
+                Assert.Contains($"pdfaid:part='{part}'", File.ReadAllText(target)); // XMP
+                Assert.Equal(PageTexts(src), PageTexts(target));
+            }
         }
 
         // ---------- 33 图片转PDF ----------
