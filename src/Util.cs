@@ -3262,6 +3262,8 @@ namespace DocumentTools
             Aspose.Pdf.Facades.PdfFileEditor pdfEditor = new Aspose.Pdf.Facades.PdfFileEditor();
             // PDFs are joined in list order.
             pdfEditor.Concatenate(TempFileList.ToArray(), mergrePdfFileName);
+            //删除临时的图片文档
+            if (PicturePdfIndex >= 0) File.Delete(TempFileList[PicturePdfIndex]);
         }
         /// <summary>
         /// 合并Word文件

@@ -76,6 +76,7 @@ namespace Aspose.Cells.Rendering
                 book.Book.SetActiveSheet(active);
             }
             string[] pages = OfficeProcess.RenderPdf(pdf, options.HorizontalResolution, pageIndex + 1, pageIndex + 1);
+            Directory.Delete(Path.GetDirectoryName(pdf), true);
             if (pages.Length == 0)
             {
                 throw new InvalidOperationException($"EXCEL替身: 工作表 {sheet.Name} 没有第 {pageIndex + 1} 页");

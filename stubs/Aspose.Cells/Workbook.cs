@@ -58,6 +58,7 @@ namespace Aspose.Cells
             {
                 Book = WorkbookFactory.Create(ms);
             }
+            if (path != fileName) Directory.Delete(Path.GetDirectoryName(path), true);
             Extension = Book is HSSFWorkbook ? ".xls" : ".xlsx";
             Worksheets = new WorksheetCollection(this);
             BuiltInDocumentProperties = new Properties.BuiltInDocumentPropertyCollection(Book);
@@ -149,7 +150,9 @@ namespace Aspose.Cells
             string temp = WriteTemp();
             try
             {
-                File.Copy(OfficeProcess.Convert(temp, ext.TrimStart('.')), fileName, true);
+                string converted = OfficeProcess.Convert(temp, ext.TrimStart('.'));
+                File.Copy(converted, fileName, true);
+                Directory.Delete(Path.GetDirectoryName(converted), true);
             }
             finally
             {
@@ -191,7 +194,9 @@ namespace Aspose.Cells
 
         private void SavePdf(string fileName)
         {
-            File.Copy(ToPdf(), fileName, true);
+            string pdf = ToPdf();
+            File.Copy(pdf, fileName, true);
+            Directory.Delete(Path.GetDirectoryName(pdf), true);
         }
 
         public void Dispose()

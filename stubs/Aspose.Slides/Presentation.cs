@@ -99,6 +99,7 @@ namespace Aspose.Slides
                 path = OfficeProcess.Convert(fileName, "pptx");
             }
             byte[] bytes = File.ReadAllBytes(path);
+            if (path != fileName) Directory.Delete(Path.GetDirectoryName(path), true);
             Data = new MemoryStream();
             Data.Write(bytes, 0, bytes.Length);
             Doc = PresentationDocument.Open(Data, true);

@@ -39,7 +39,7 @@ namespace Aspose.Words
         internal MemoryStream Stream;
         internal WordprocessingDocument Package;
         internal byte[] Thumbnail;
-        internal string PdfCache;
+        internal byte[] PdfCache;
         internal List<(int Paragraph, int Char)> PageStartsCache;
         internal bool RemoveInfo;
         internal bool FontWarningsGiven;
@@ -144,7 +144,6 @@ namespace Aspose.Words
         /// <summary>内容改变: the cached layout (PDF) no longer holds.</summary>
         internal void Changed()
         {
-            if (PdfCache != null) WordsEngine.TryDeleteDir(Path.GetDirectoryName(PdfCache));
             PdfCache = null;
             PageStartsCache = null;
         }

@@ -525,16 +525,25 @@ namespace DocumentTools.Stubs
             return path;
         }
 
-        /// <summary>版面 (PDF by LibreOffice) of the document as it is now; kept until the document changes.</summary>
-        internal static string LayoutPdf(Document doc)
+        /// <summary>版面 (PDF by LibreOffice) of the document as it is now; kept in memory until the document changes.</summary>
+        internal static byte[] LayoutPdf(Document doc)
         {
-            if (doc.PdfCache != null && File.Exists(doc.PdfCache)) return doc.PdfCache;
+            if (doc.PdfCache != null) return doc.PdfCache;
             string dir = NewTempDir();
             string pdf = OfficeProcess.Convert(WriteTempDocx(doc, dir), "pdf");
             TryDeleteDir(dir);
             ReportFontWarnings(doc);
-            doc.PdfCache = pdf;
-            return pdf;
+            doc.PdfCache = File.ReadAllBytes(pdf);
+            TryDeleteDir(Path.GetDirectoryName(pdf));
+            return doc.PdfCache;
+        }
+
+        /// <summary>版面 PDF written into <paramref name="dir"/> (for pdftoppm, pdftotext).</summary>
+        internal static string LayoutPdfFile(Document doc, string dir)
+        {
+            string path = Path.Combine(dir, "layout.pdf");
+            File.WriteAllBytes(path, LayoutPdf(doc));
+            return path;
         }
 
         internal static int PageCount(Document doc)
@@ -645,14 +654,15 @@ namespace DocumentTools.Stubs
         {
             int count = PageCount(doc);
             if (page < 0 || page >= count) throw new ArgumentOutOfRangeException(nameof(page), $"页码 {page + 1} 超出文档页数 {count}");
-            string[] pngs = OfficeProcess.RenderPdf(LayoutPdf(doc), dpi, page + 1, page + 1);
+            string dir = NewTempDir();
+            string[] pngs = OfficeProcess.RenderPdf(LayoutPdfFile(doc, dir), dpi, page + 1, page + 1);
             try
             {
                 using (var fs = new MemoryStream(File.ReadAllBytes(pngs[0])))
                 using (var loaded = new Bitmap(fs))
                     return new Bitmap(loaded);
             }
-            finally { TryDeleteDir(Path.GetDirectoryName(pngs[0])); }
+            finally { TryDeleteDir(Path.GetDirectoryName(pngs[0])); TryDeleteDir(dir); }
         }
 
         internal static Bitmap ToGray(Bitmap source)
@@ -678,7 +688,8 @@ namespace DocumentTools.Stubs
         {
             int dpi = (int)Math.Round(options.HorizontalResolution);
             double unit = 96.0 / dpi;
-            string[] pngs = OfficeProcess.RenderPdf(LayoutPdf(doc), dpi);
+            string dir = NewTempDir();
+            string[] pngs = OfficeProcess.RenderPdf(LayoutPdfFile(doc, dir), dpi);
             try
             {
                 var body = new StringBuilder();
@@ -695,7 +706,7 @@ namespace DocumentTools.Stubs
                 byte[] bytes = Encoding.UTF8.GetBytes(svg);
                 stream.Write(bytes, 0, bytes.Length);
             }
-            finally { if (pngs.Length > 0) TryDeleteDir(Path.GetDirectoryName(pngs[0])); }
+            finally { if (pngs.Length > 0) TryDeleteDir(Path.GetDirectoryName(pngs[0])); TryDeleteDir(dir); }
         }
     }
 }

@@ -22,14 +22,13 @@ namespace DocumentTools.Stubs
         /// <summary>每页开始处 (paragraph index, character index), page 0 first.</summary>
         internal static List<(int Paragraph, int Char)> PageStarts(Document doc)
         {
-            string pdf = LayoutPdf(doc);
             if (doc.PageStartsCache != null) return doc.PageStartsCache;
             string dir = NewTempDir();
             string[] pages;
             try
             {
                 string txt = Path.Combine(dir, "pages.txt");
-                OfficeProcess.Run("pdftotext", $"-enc UTF-8 \"{pdf}\" \"{txt}\"", 300000);
+                OfficeProcess.Run("pdftotext", $"-enc UTF-8 \"{LayoutPdfFile(doc, dir)}\" \"{txt}\"", 300000);
                 pages = File.ReadAllText(txt, Encoding.UTF8).Split('\f');
             }
             finally { TryDeleteDir(dir); }

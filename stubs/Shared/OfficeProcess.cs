@@ -1,5 +1,7 @@
 // 替身公用部分 (stand-in helper, not outside code): starts the programs from Debian that do the page
 // layout work for the Aspose stand-ins: LibreOffice headless (soffice --convert-to) and poppler's pdftoppm.
+// Convert's result lies alone in a new dt_lo_* folder, which the caller removes once it has read or copied it;
+// the LibreOffice profile folder of this process is removed when the process exits.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -10,6 +12,12 @@ namespace DocumentTools.Stubs
     internal static class OfficeProcess
     {
         private static readonly object SofficeLock = new object();
+        private static readonly string Profile = Path.Combine(Path.GetTempPath(), "dt_lo_profile_" + Process.GetCurrentProcess().Id);
+
+        static OfficeProcess()
+        {
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(Profile, true); } catch (IOException) { } };
+        }
 
         /// <summary>LibreOffice headless: converts <paramref name="input"/> to <paramref name="format"/> (pdf, docx, xlsx, pptx …) and returns the path of the file it wrote.</summary>
         public static string Convert(string input, string format)
@@ -17,7 +25,7 @@ namespace DocumentTools.Stubs
             string outDir = Path.Combine(Path.GetTempPath(), "dt_lo_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(outDir);
             // 同一配置目录同时只能有一个 LibreOffice: 每个进程一个目录, 进程内依次转换
-            string profile = "file://" + Path.Combine(Path.GetTempPath(), "dt_lo_profile_" + Process.GetCurrentProcess().Id);
+            string profile = "file://" + Profile;
             lock (SofficeLock)
             {
                 Run(Environment.GetEnvironmentVariable("SOFFICE_PATH") ?? "soffice",

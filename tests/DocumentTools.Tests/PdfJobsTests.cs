@@ -119,6 +119,36 @@ namespace DocumentTools.Tests
             Assert.True(CountPixels(Render(P("merged.pdf"), 2, 72), c => c.R > 200 && c.G < 80 && c.B < 80) > 100);
         }
 
+        [Fact]
+        public void MergeWithPicturesAndPageCounts_LeaveNoTempFilesBehind()
+        {
+            // 别的进程也用临时目录: 只认本测试留下的 (名字或文字中有 tag, 或有 61 像素宽的图片)
+            string tag = "tmp" + Guid.NewGuid().ToString("N").Substring(0, 8), temp = Path.GetTempPath();
+            string src = MakePdf(tag + ".pdf", 1);
+            using (new BodyForm()) Util.ConvertPdf2Word(src, P(tag + ".docx"), false, false, Aspose.Pdf.DocSaveOptions.RecognitionMode.Flow, "");
+            Util.ConvertPDF2PPT(src, P(tag + ".ppt"), false, false, false); // .pptx 的内容, LibreOffice 按内容打开
+            var before = new HashSet<string>(Directory.GetFileSystemEntries(temp));
+            Util.MergerPdfFIle(new List<string> { src, MakeImage("red.png", 61, 37, Color.Red) }, P("merged.pdf"));
+            Assert.Equal("1", Util.GetDocumentPages(P(tag + ".docx")));
+            Assert.Equal("1", Util.GetDocumentPages(P(tag + ".ppt")));
+            bool Ours(string entry)
+            {
+                try
+                {
+                    foreach (string f in Directory.Exists(entry) ? Directory.GetFiles(entry) : new[] { entry })
+                    {
+                        if (Path.GetFileName(f).StartsWith(tag)) return true;
+                        if (f.EndsWith(".pdf"))
+                            using (var pdf = UglyToad.PdfPig.PdfDocument.Open(f))
+                                if (pdf.GetPages().Any(p => p.Text.Contains(tag) || p.GetImages().Any(i => i.WidthInSamples == 61))) return true;
+                    }
+                }
+                catch (Exception) { } // 别的进程的文件, 正在写或已删除
+                return false;
+            }
+            Assert.DoesNotContain(Directory.GetFileSystemEntries(temp).Where(e => !before.Contains(e)), Ours);
+        }
+
         // ---------- 27 拆分PDF ----------
 
         [Fact]

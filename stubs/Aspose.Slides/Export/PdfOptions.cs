@@ -92,6 +92,7 @@ namespace Aspose.Slides.Export
             {
                 File.Copy(pdf, fileName, true);
             }
+            Directory.Delete(Path.GetDirectoryName(pdf), true);
         }
 
         /// <summary>备注文字框设为"溢出时缩小文字", LibreOffice 导出时把全部备注缩放到备注页内。</summary>
