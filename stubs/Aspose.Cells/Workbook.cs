@@ -87,6 +87,8 @@ namespace Aspose.Cells
                         string result = regex.Replace(text, replacement);
                         if (result != text)
                         {
+                            // 先清除原值: NPOI 对内联字符串 (t="inlineStr") 只改 <v>, 保存时原 <is> 文本仍在
+                            cell.SetBlank();
                             cell.SetCellValue(result);
                             count++;
                         }

@@ -9,6 +9,7 @@ using NPOI.XSSF.UserModel;
 using Xunit;
 using P = DocumentFormat.OpenXml.Presentation;
 using A = DocumentFormat.OpenXml.Drawing;
+using S = DocumentFormat.OpenXml.Spreadsheet;
 
 namespace DocumentTools.Tests
 {
@@ -233,6 +234,20 @@ namespace DocumentTools.Tests
             IWorkbook wb = ReadWorkbook(dst);
             Assert.IsType<XSSFWorkbook>(wb);
             Assert.Equal("Alpha row 1 pear", Text(wb.GetSheet("Alpha"), 0, 0));
+        }
+
+        [Fact]
+        public void ExcelReplace_InlineStringCellsAreChanged()
+        {
+            // openpyxl 等写出的内联字符串单元格 (t="inlineStr")
+            string src = PathOf("inline.xlsx");
+            using (var doc = SpreadsheetDocument.Create(src, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
+            {
+                WorksheetPart part = doc.AddWorkbookPart().AddNewPart<WorksheetPart>();
+                part.Worksheet = new S.Worksheet(new S.SheetData(new S.Row(new S.Cell { CellReference = "A1", DataType = S.CellValues.InlineString, InlineString = new S.InlineString(new S.Text("one apple")) }) { RowIndex = 1 }));
+                doc.WorkbookPart.Workbook = new S.Workbook(new S.Sheets(new S.Sheet { Name = "Data", SheetId = 1, Id = doc.WorkbookPart.GetIdOfPart(part) }));
+            }
+            Assert.Equal("one pear", Text(ReadWorkbook(ReplaceExcel(src, "apple", "pear", false, false)).GetSheet("Data"), 0, 0));
         }
 
         [Fact]
