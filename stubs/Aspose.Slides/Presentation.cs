@@ -3,6 +3,8 @@
 // one source presentation, slide size with scaling, document properties). .ppt and other inputs are first
 // turned into .pptx by LibreOffice headless; PDF output is made by LibreOffice (impress_pdf_Export) from the
 // edited .pptx, and the PDF password is set with PDFsharp. See Export/PdfOptions.cs for the PDF options.
+// A new presentation to which no slide is added is saved without slides, on LibreOffice's default master,
+// layouts and theme. Not done: keeping the blank slide of a new presentation (callers remove it first).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -139,9 +141,22 @@ namespace Aspose.Slides
         /// <summary>写出 .pptx 内容: 只留集合里的幻灯片 (按集合顺序), 再设尺寸; extra 可再改动副本。</summary>
         internal byte[] Build(Action<PresentationDocument> extra)
         {
-            if (Doc == null || Items.Count == 0 || Items.Any(s => s.Part == null))
+            if (Items.Any(s => s.Part == null))
             {
-                throw new NotSupportedException("PPT替身: 没有幻灯片的新建演示文稿尚未实现");
+                throw new NotSupportedException("PPT替身: 新建演示文稿的默认空白幻灯片尚未实现");
+            }
+            if (Doc == null)
+            {
+                // 没有加入幻灯片的新建演示文稿: LibreOffice 为只有尺寸的演示文稿补上母版、版式和主题 (及一张空白幻灯片, 保存时删去)
+                string bare = Path.Combine(Path.GetTempPath(), "dt_new_" + Guid.NewGuid().ToString("N") + ".pptx");
+                using (var doc = PresentationDocument.Create(bare, PresentationDocumentType.Presentation))
+                {
+                    doc.AddPresentationPart().Presentation = new P.Presentation(new P.SlideSize { Cx = 9144000, Cy = 6858000, Type = P.SlideSizeValues.Screen4x3 }, new P.NotesSize { Cx = 6858000, Cy = 9144000 });
+                }
+                byte[] bytes = File.ReadAllBytes(OfficeProcess.Convert(bare, "pptx"));
+                Data = new MemoryStream();
+                Data.Write(bytes, 0, bytes.Length);
+                Doc = PresentationDocument.Open(Data, true);
             }
             using (var ms = new MemoryStream())
             {

@@ -381,6 +381,20 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
+        public void SplitPpt_StartAfterEndWritesEmptyPresentation()
+        {
+            string src = MakePresentation("empty.pptx", new[] { "One", "Two", "Three" });
+            string outDir = PathOf("empty");
+            Directory.CreateDirectory(outDir);
+            Util.SplitPPT(src, outDir, false, "3", "2", Aspose.Slides.SlideSizeType.OnScreen, Aspose.Slides.SlideSizeScaleType.DoNotScale);
+            using (var doc = PresentationDocument.Open(Path.Combine(outDir, "empty_第3到2页.pptx"), false))
+            {
+                Assert.Empty(doc.PresentationPart.SlideParts);
+                Assert.Empty(new DocumentFormat.OpenXml.Validation.OpenXmlValidator().Validate(doc));
+            }
+        }
+
+        [Fact]
         public void SplitPpt_ScaleTypes()
         {
             string src = MakePresentation("scale.pptx", new[] { "One" });
