@@ -2,6 +2,14 @@
 // .Settings, .Replacing, .Properties and .Layout that the program's built files use. The work they
 // choose is done in Document.cs / WordsEngine.cs (DocumentFormat.OpenXml for the .docx, LibreOffice
 // headless and pdftoppm for what needs page layout). Only the members the callers use.
+// NOT applied: PdfSaveOptions.EmbedFullFonts (嵌入字体) has no effect on the program's fonts: LibreOffice
+// always embeds font subsets, never whole fonts (the option only sets its EmbedStandardFonts, for the 14
+// standard PDF fonts); nor are FontEmbeddingMode, AllowEmbeddingPostScriptFonts, ImageColorSpaceExportMode,
+// ImageCompression, ZoomBehavior, UseHighQualityRendering, UseAntiAliasing, PreblendImages,
+// ExportGeneratorName (LibreOffice names itself), HeaderFooterBookmarksExportMode and the OutlineOptions
+// other than ExpandedOutlineLevels (LibreOffice makes the outline from the headings); ImageSaveOptions
+// PrettyFormat, UseHighQualityRendering, UseAntiAliasing; HtmlSaveOptions (the EPUB is LibreOffice's own);
+// OoxmlSaveOptions Compliance and KeepLegacyControlChars; LoadOptions.MswVersion.
 using System;
 using System.Collections.Generic;
 using System.Text;
