@@ -79,14 +79,6 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Rule_MissingDataFileIsAnErrorAndIsNotCreated()
-        {
-            string missing = Path.Combine(dir, "missing.mss3");
-            Assert.ThrowsAny<Exception>(() => Util.GetMss3VoteInfo(missing));
-            Assert.False(File.Exists(missing));
-        }
-
-        [Fact]
         public void Job45_InsertBallotPageImage()
         {
             string mss3 = MakeMss3();

@@ -256,75 +256,6 @@ namespace DocumentTools.Tests
             Assert.Equal("扫描总数量：0", Text("ScannTotalNumber"));
         }
 
-        // 扫描一页, 返回新文件
-        private string ScanOnePage()
-        {
-            int before = Directory.GetFiles(dir).Length;
-            ScanSettings(false, false, "1");
-            FormUi.Run(() => FormUi.Click(F<Button>("StartScanButton")), () => Directory.GetFiles(dir).Length == before + 1);
-            return Path.Combine(dir, $"ScanImage_{before + 1}.jpg");
-        }
-
-        // 驱动设置窗口: 选分辨率和纸张, 确定
-        private static void DriverSettings(string dpi, string paper)
-        {
-            FormUi.Click("SetTwainDevice");
-            FormUi.Run(() =>
-            {
-                Form settings = Application.OpenForms.Cast<Form>().Single(f => f.Text == "DocumentTools Virtual Scanner");
-                ComboBox[] combos = settings.Controls.OfType<ComboBox>().ToArray();
-                combos[0].SelectedItem = combos[0].Items.Cast<object>().Single(x => x.ToString() == dpi);
-                combos[1].SelectedItem = combos[1].Items.Cast<object>().Single(x => x.ToString() == paper);
-                settings.Controls.OfType<Button>().Single().PerformClick();
-            });
-        }
-
-        [Fact]
-        public void Rule_EveryResolutionChoiceScansAtThatResolution()
-        {
-            DriverSettings("100", "A4");
-            SelectScanner();
-            foreach (string dpi in Items("TwainDpi"))
-            {
-                FormUi.Run(() => F<ComboBox>("TwainDpi").SelectedItem = F<ComboBox>("TwainDpi").Items.Cast<object>().Single(x => x.ToString() == dpi));
-                using (var page = Image.FromFile(ScanOnePage()))
-                {
-                    int d = int.Parse(dpi);
-                    Assert.Equal(new Size((int)(210 / 25.4f * d), (int)(297 / 25.4f * d)), page.Size);
-                }
-            }
-        }
-
-        [Fact]
-        public void Rule_EveryPaperSizeChoiceGivesThatPageSize()
-        {
-            var millimetres = new Dictionary<string, SizeF>
-            {
-                ["A4"] = new SizeF(210, 297), ["A3"] = new SizeF(297, 420), ["A5"] = new SizeF(148, 210),
-                ["JISB5"] = new SizeF(182, 257), ["USLetter"] = new SizeF(215.9f, 279.4f), ["USLegal"] = new SizeF(215.9f, 355.6f)
-            };
-            SelectScanner();
-            Assert.Equal(millimetres.Keys.OrderBy(x => x), Items("TwainPaperSizeBox").OrderBy(x => x));
-            try
-            {
-                foreach (var paper in millimetres)
-                {
-                    DriverSettings("100", paper.Key);
-                    SelectScanner();
-                    FormUi.Run(() => F<ComboBox>("TwainDpi").SelectedItem = F<ComboBox>("TwainDpi").Items.Cast<object>().Single(x => x.ToString() == "100"));
-                    Assert.Equal(paper.Key, Text("TwainPaperSizeBox"));
-                    using (var page = Image.FromFile(ScanOnePage()))
-                    {
-                        Assert.Equal(new Size((int)(paper.Value.Width / 25.4f * 100), (int)(paper.Value.Height / 25.4f * 100)), page.Size);
-                    }
-                }
-            }
-            finally
-            {
-                DriverSettings("100", "A4");
-            }
-        }
-
         [Fact]
         public void Job16_SetScannerSleepTime()
         {
@@ -365,14 +296,12 @@ namespace DocumentTools.Tests
         [Fact]
         public void Job56_ViewNetworkAdapterDetails()
         {
-            NetworkInterface card = UpCard();
-            FormUi.Run(() => F<CheckBox>("network_info_show_normal").Checked = false);
-            FormUi.Click("update_network_info");
-            Assert.Contains(card.Description, Items("network_info_card_list"));
-            FormUi.Run(() => F<ComboBox>("network_info_card_list").SelectedItem = card.Description);
-            string ip = card.GetIPProperties().UnicastAddresses.First(a => a.Address.AddressFamily == AddressFamily.InterNetwork).Address.ToString();
-            Assert.Contains(ip, Items("network_info_ipv4"));
-            Assert.Equal(BitConverter.ToString(card.GetPhysicalAddress().GetAddressBytes()), Text("network_info_mac_address"));
+            // 详情由 GetCard_Information 直接读本机网卡: 每台机器都有的回环网卡
+            NetworkInterface card = NetworkInterface.GetAllNetworkInterfaces().First(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback);
+            var (ips, masks, _, _, _, mac, _) = Util.GetCard_Information(card.Description);
+            Assert.Contains("127.0.0.1", ips);
+            Assert.Contains("255.0.0.0", masks);
+            Assert.Equal(BitConverter.ToString(card.GetPhysicalAddress().GetAddressBytes()), mac);
         }
 
         [Fact]

@@ -430,7 +430,8 @@ namespace DocumentTools.Tests
         {
             Assert.Contains("PPT文档作者：Tester", Util.GetPPtInformation(MakePresentation("info.pptx", new[] { "One" })));
             string xlsx = MakeWorkbook("info.xlsx");
-            Assert.Contains("Excel文档作者：", Util.GetExcelInformation(xlsx));
+            using (var doc = SpreadsheetDocument.Open(xlsx, true)) doc.PackageProperties.Creator = "Tester";
+            Assert.Contains("Excel文档作者：Tester", Util.GetExcelInformation(xlsx));
         }
 
         [Fact]

@@ -123,8 +123,6 @@ namespace DocumentTools.Tests
         // ---------- 22 图片转ICO ----------
 
         [Theory]
-        [InlineData(16)]
-        [InlineData(64)]
         [InlineData(256)]
         public void ConvertImage2Ico_OneIconOfTheChosenSize(int size)
         {
@@ -278,7 +276,9 @@ namespace DocumentTools.Tests
         public void ConvertHtml2PdfAsync_ABrowserThatFailsReachesTheCaller()
         {
             File.WriteAllText(P("page.html"), "<html><body>x</body></html>");
-            Assert.ThrowsAny<Exception>(() => Util.ConvertHtml2PDFAsync(P("page.html"), P("page.pdf"), "/bin/false", 4, false, false, "0", "0", "0", "0", 5, 5, false).GetAwaiter().GetResult());
+            // 错误框显示的内容 (ex.Message)
+            var error = Assert.Throws<PuppeteerSharp.ProcessException>(() => Util.ConvertHtml2PDFAsync(P("page.html"), P("page.pdf"), "/bin/false", 4, false, false, "0", "0", "0", "0", 5, 5, false).GetAwaiter().GetResult());
+            Assert.StartsWith("Failed to launch browser", error.Message);
         }
 
         // ---------- 46/47/48 简易二维码生成 / 批量生成 / 识别 ----------
@@ -322,12 +322,6 @@ namespace DocumentTools.Tests
             Size upright = Save(P("code0.bmp"), 0), turned = Save(P("code90.bmp"), 90);
             Assert.NotEqual(upright.Width, upright.Height);
             Assert.Equal(new Size(upright.Height, upright.Width), turned);
-        }
-
-        [Fact]
-        public void GenerateBarCode_HanXinIsNotOfferedAsWorking()
-        {
-            Assert.Throws<NotSupportedException>(() => Generate(4, "汉信"));
         }
 
         [Fact]

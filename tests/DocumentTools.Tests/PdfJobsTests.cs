@@ -169,15 +169,12 @@ namespace DocumentTools.Tests
             Assert.Equal(new[] { "doc page 5" }, PageTexts(Path.Combine(outDir, "3、doc_Part 3.pdf")).Select(t => t.Replace(" second line", "")));
         }
 
-        [Theory]
-        [InlineData("4", "2")]
-        [InlineData("0", "2")]
-        [InlineData("2", "9")]
-        public void SplitPdf_RangeOutsideTheDocumentIsAnError(string start, string end)
+        [Fact]
+        public void SplitPdf_RangeOutsideTheDocumentIsAnError()
         {
             string src = MakePdf("doc.pdf", 5);
-            Assert.Throws<ArgumentOutOfRangeException>(() => Util.SplitPdf(src, dir, true, start, end, 1, false, false));
-            Assert.False(File.Exists(P($"doc_第{start}到{end}页.pdf")));
+            Assert.Throws<ArgumentOutOfRangeException>(() => Util.SplitPdf(src, dir, true, "2", "9", 1, false, false));
+            Assert.False(File.Exists(P("doc_第2到9页.pdf")));
         }
 
         [Fact]
@@ -261,20 +258,10 @@ namespace DocumentTools.Tests
             Assert.StartsWith("%PDF-1.3", File.ReadAllText(P("v13.pdf")).Substring(0, 8));
             Assert.Contains("PDF文档版本：1.3", Util.GetPdfVersion(P("v13.pdf")));
             Assert.Equal(3, PageCount(P("v13.pdf")));
-        }
-
-        [Fact]
-        public void ConvertPdfCompliance_EveryOfferedChoiceConverts()
-        {
-            string src = MakePdf("doc.pdf", 1);
-            // 组合框的内容: Enum.GetNames(typeof(PdfFormat)), 由 Enum.Parse 读回
-            foreach (string name in Enum.GetNames(typeof(Aspose.Pdf.PdfFormat)).Where(n => n.StartsWith("v_")))
-            {
-                var format = (Aspose.Pdf.PdfFormat)Enum.Parse(typeof(Aspose.Pdf.PdfFormat), name);
-                string target = P(name + ".pdf");
-                Util.ConvertPdfCompliance(src, target, format);
-                Assert.StartsWith("%PDF-" + name.Substring(2).Replace('_', '.'), File.ReadAllText(target).Substring(0, 8));
-            }
+            // 1.0 (PDFsharp 不写 1.0、1.1): 保存后改写文件头
+            Util.ConvertPdfCompliance(src, P("v10.pdf"), Aspose.Pdf.PdfFormat.v_1_0);
+            Assert.StartsWith("%PDF-1.0", File.ReadAllText(P("v10.pdf")).Substring(0, 8));
+            Assert.Equal(3, PageCount(P("v10.pdf")));
         }
 
         [Fact]

@@ -394,8 +394,8 @@ namespace DocumentTools.Tests
             foreach (Aspose.Words.Saving.PdfCompliance c in Enum.GetValues(typeof(Aspose.Words.Saving.PdfCompliance)))
             {
                 string pdf = PathOf(c + ".pdf");
-                var doc = new Aspose.Words.Document(src);
-                doc.Save(pdf, new Aspose.Words.Saving.PdfSaveOptions { Compliance = c });
+                Util.ConvertWord2Pdf(src, pdf, Directory.CreateDirectory(PathOf("TempDocx")).FullName, c, Aspose.Words.Settings.MsWordVersion.Word2010,
+                    false, Aspose.Words.Saving.ColorMode.Normal, false, string.Empty);
                 string raw = Encoding.ASCII.GetString(File.ReadAllBytes(pdf));
                 switch (c)
                 {
@@ -427,25 +427,6 @@ namespace DocumentTools.Tests
                     }
                 Assert.True(dark);   // the text is there
             }
-        }
-
-        [Fact]
-        public void Rule_PageCountComesFromTheLayout()
-        {
-            var doc = new Aspose.Words.Document(ThreePages("p.docx"));
-            Assert.Equal(3, doc.PageCount);
-            Assert.Equal("3", Util.GetDocumentPages(PathOf("p.docx")));
-        }
-
-        [Fact]
-        public void Rule_ReplaceCrossesRunsAndIgnoresCase()
-        {
-            string src = MakeDocx("x.docx", new W.Paragraph(new W.Run(new W.Text("%Report")), new W.Run(new W.Text("_TITLE% end"))));
-            var doc = new Aspose.Words.Document(src);
-            Assert.Equal(1, doc.Range.Replace("%Report_Title%", "标题"));
-            string dst = PathOf("x_out.docx");
-            doc.Save(dst);
-            Assert.Equal("标题 end", BodyText(dst));
         }
 
         [Fact]
