@@ -153,7 +153,10 @@ namespace Aspose.Slides
                 {
                     doc.AddPresentationPart().Presentation = new P.Presentation(new P.SlideSize { Cx = 9144000, Cy = 6858000, Type = P.SlideSizeValues.Screen4x3 }, new P.NotesSize { Cx = 6858000, Cy = 9144000 });
                 }
-                byte[] bytes = File.ReadAllBytes(OfficeProcess.Convert(bare, "pptx"));
+                string converted = OfficeProcess.Convert(bare, "pptx");
+                byte[] bytes = File.ReadAllBytes(converted);
+                File.Delete(bare);
+                Directory.Delete(Path.GetDirectoryName(converted), true);
                 Data = new MemoryStream();
                 Data.Write(bytes, 0, bytes.Length);
                 Doc = PresentationDocument.Open(Data, true);

@@ -123,6 +123,7 @@ namespace DocumentTools.Tests
         // ---------- 22 图片转ICO ----------
 
         [Theory]
+        [InlineData(64)]
         [InlineData(256)]
         public void ConvertImage2Ico_OneIconOfTheChosenSize(int size)
         {
