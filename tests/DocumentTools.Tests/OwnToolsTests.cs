@@ -502,14 +502,6 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void AboutSongPlaysWithoutError()
-        {
-            int shown = fx.Messages.Count;
-            fx.Click("PlayCXKMusic_Click", fx.Get<Button>("PlayCXKMusic"));
-            Assert.Empty(fx.Messages.Skip(shown));
-        }
-
-        [Fact]
         public void TabIndexTableShown()
         {
             fx.Click("查看标签索引对照表ToolStripMenuItem_Click");

@@ -141,13 +141,11 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void PlaySongWithoutWindowsAudioShowsTheErrorAndKeepsRunning()
+        public void AboutSongPlaysWithoutError()
         {
             var form = Shown();
-            // NAudio 的 Media Foundation (mfplat.dll) 与 WaveOut 只在 Windows 上有: 处理函数以错误框告诉用户, 程序继续运行
-            var messages = Click(form, "PlayCXKMusic_Click");
-            Assert.Single(messages);
-            Assert.Contains("mfplat", messages[0]);
+            // 内嵌的 zdsny 须是 MP3; 播放在后台进行, 处理函数不弹出错误框
+            Assert.Empty(Click(form, "PlayCXKMusic_Click"));
             Assert.True(form.Visible);
             form.Hide();
         }
