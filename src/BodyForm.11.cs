@@ -678,7 +678,7 @@ namespace DocumentTools
             // 
             this.ExamComputerChangeName.Location = new System.Drawing.Point(453, 73);
             this.ExamComputerChangeName.Margin = new System.Windows.Forms.Padding(1);
-            this.ExamComputerChangeName.MaxLength = 2;
+            this.ExamComputerChangeName.MaxLength = 32767;
             this.ExamComputerChangeName.Name = "ExamComputerChangeName";
             this.ExamComputerChangeName.Size = new System.Drawing.Size(312, 21);
             this.ExamComputerChangeName.TabIndex = 14;
