@@ -156,18 +156,18 @@ namespace DocumentTools
         /// </summary>
         private void SetTabPageVisable()
         {
-            // HidePageIndex must be present in the settings, because Split is called on it without
-            // a null check.
-            var setting_items = ConfigurationManager.AppSettings["HidePageIndex"].Split(',').ToList();
+            // A missing HidePageIndex setting is treated as empty, so no page is hidden.
+            var setting_items = (ConfigurationManager.AppSettings["HidePageIndex"] ?? string.Empty).Split(',').ToList();
+            var original_pages = MainTabPage.TabPages.Cast<TabPage>().ToList();
             foreach (var item in setting_items)
             {
                 // Empty entries (for example from a trailing comma), non-numbers and out-of-range
                 // indices are skipped silently.
-                if (item != string.Empty && int.TryParse(item, out int setting_page) && setting_page >= 0 && setting_page <= MainTabPage.TabCount - 1)
+                if (item != string.Empty && int.TryParse(item, out int setting_page) && setting_page >= 0 && setting_page <= original_pages.Count - 1)
                 {
                     // Clearing Parent removes the page from the tab control rather than just
                     // hiding it.
-                    MainTabPage.TabPages[setting_page].Parent = null;
+                    original_pages[setting_page].Parent = null;
                 }
             }
         }
