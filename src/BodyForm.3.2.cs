@@ -370,7 +370,12 @@ namespace DocumentTools
 
         private void SourceTextBox_TextChanged(object sender, EventArgs e)
         {
-            if (MutilLineMode.Checked) SourceTextBox.AppendText("\t");
+            if (MutilLineMode.Checked)
+            {
+                SourceTextBox.TextChanged -= SourceTextBox_TextChanged;
+                SourceTextBox.AppendText("\t");
+                SourceTextBox.TextChanged += SourceTextBox_TextChanged;
+            }
         }
 
         private void TargetTextBox_TextChanged(object sender, EventArgs e)
@@ -424,14 +429,17 @@ namespace DocumentTools
                     {
                         try
                         {
-                            (sender as Button).Enabled = false;
+                            this.Invoke(new Action(() => { (sender as Button).Enabled = false; }));
                             // The folder is taken before the merge so the later prompt can open
                             // it.
                             string MeregeDirectory = Path.GetDirectoryName(MeregePdfFileName);
-                            MeregePdfFileStatusText.Text = "正在合并中...";
+                            this.Invoke(new Action(() => { MeregePdfFileStatusText.Text = "正在合并中..."; }));
                             Util.MergrePdfFIle(MeregePdfFiles.Result, MeregePdfFileName, PictureMergeMode.Checked, MeregeFilePage.SelectedValue.ToString());
-                            MeregePdfFileStatusText.Text = "合并完毕，右键名称可移除文件";
-                            (sender as Button).Enabled = true;
+                            this.Invoke(new Action(() =>
+                            {
+                                MeregePdfFileStatusText.Text = "合并完毕，右键名称可移除文件";
+                                (sender as Button).Enabled = true;
+                            }));
                             // The merged file is opened before the question about opening its
                             // folder.
                             if (OpenMeregePdfFile.Checked) System.Diagnostics.Process.Start(MeregePdfFileName);
