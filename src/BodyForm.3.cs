@@ -212,10 +212,14 @@ namespace DocumentTools
                             (sender as Button).Enabled = false;
                             // Without the driver UI, scanning starts only when the source reports
                             // CapUIControllable. Otherwise nothing is enabled and the source is
-                            // left open.
+                            // closed again.
                             dataSource.Enable(SourceEnableMode.NoUI, false, System.IntPtr.Zero);
                             (sender as Button).Enabled = true;
                             ScanStopWatch = new Stopwatch();
+                        }
+                        else
+                        {
+                            dataSource.Close();
                         }
 
                     }
@@ -243,6 +247,10 @@ namespace DocumentTools
                     // The index is incremented before use, so the count read at start is never
                     // reused. ImageIndex 5 gives ScanImage_6.jpg and leaves 6 for the next page.
                     var SavePathName = Path.Combine(ScanPictureSavePathBox.Text, string.Format("ScanImage_{0}.jpg", ++ImageIndex));
+                    while (File.Exists(SavePathName))
+                    {
+                        SavePathName = Path.Combine(ScanPictureSavePathBox.Text, string.Format("ScanImage_{0}.jpg", ++ImageIndex));
+                    }
                     ScanImage.Save(SavePathName, ImageFormat.Jpeg);
                     PreviewPictureName.Text = $"图片名称：{Path.GetFileName(SavePathName)}";
                     NowScanNumber.Text = "本次扫描数量：" + TempImageCount;
@@ -404,10 +412,10 @@ namespace DocumentTools
                 // into DecodeDataMatrixView, and the counter numbers them from 1.
                 UI.GetListViewFirstItemContent(DecodeMatrixWordListView).Result.ForEach(FileName =>
                 {
-                    DecodeDataMatixStatusText.Text = $"正在解析第{++DecodeCount}个文件";
+                    Invoke(new Action(() => DecodeDataMatixStatusText.Text = $"正在解析第{++DecodeCount}个文件"));
                     Util.ReadDocumentDataMatrix(FileName, DecodeDataMatrixView);
                 });
-                DecodeDataMatixStatusText.Text = "处理完毕";
+                Invoke(new Action(() => DecodeDataMatixStatusText.Text = "处理完毕"));
             });
         }
 
@@ -418,7 +426,7 @@ namespace DocumentTools
 
         private void 展开折叠本节点全部ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DecodeDataMatrixView.SelectedNode.ExpandAll();
+            DecodeDataMatrixView.SelectedNode?.ExpandAll();
         }
 
         private void 展开折叠全部节点ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -432,7 +440,7 @@ namespace DocumentTools
         private void 打开文件ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Only nodes whose text is an existing file path are opened; other nodes are ignored.
-            if (File.Exists(DecodeDataMatrixView.SelectedNode.Text))
+            if (DecodeDataMatrixView.SelectedNode != null && File.Exists(DecodeDataMatrixView.SelectedNode.Text))
             {
                 Process.Start(DecodeDataMatrixView.SelectedNode.Text);
             }
@@ -539,14 +547,17 @@ namespace DocumentTools
                     {
                         try
                         {
-                            (sender as Button).Enabled = false;
+                            Invoke(new Action(() => (sender as Button).Enabled = false));
                             // Taken before merging so the prompt below can open the folder
                             // afterwards.
                             string MeregeDirectory = System.IO.Path.GetDirectoryName(MergeWordFileName);
-                            MeregeWordStatusText.Text = "正在合并中...";
+                            Invoke(new Action(() => MeregeWordStatusText.Text = "正在合并中..."));
                             Util.MergeWordFile(MergeWordFiles.Result, MergeWordFileName);
-                            MeregeWordStatusText.Text = "合并完毕，右键名称可移除文件";
-                            (sender as Button).Enabled = true;
+                            Invoke(new Action(() =>
+                            {
+                                MeregeWordStatusText.Text = "合并完毕，右键名称可移除文件";
+                                (sender as Button).Enabled = true;
+                            }));
                             // The prompt is shown on the UI thread, after the merge itself has
                             // finished.
                             BeginInvoke(new Action(() =>
