@@ -61,13 +61,13 @@ namespace DocumentTools
 								// anything.
 								if (SavePath is string)
 								{
-									(sender as Button).Enabled = false;
+									this.Invoke(new Action(() => (sender as Button).Enabled = false));
 									// The counter is incremented before it is shown, so the first
 									// image reads as file 1.
 									int ImageCount = 0;
 									ImageFiles.Result.ForEach(TempFile =>
 									{
-										COnvertImage2PDFStatusText.Text = $"正在转换第{++ImageCount}个文件";
+										this.Invoke(new Action(() => COnvertImage2PDFStatusText.Text = $"正在转换第{++ImageCount}个文件"));
 										// The output keeps the image's base name in the chosen
 										// folder. For example, photo.png saved to D:\out becomes
 										// D:\out\photo.pdf.
@@ -89,7 +89,7 @@ namespace DocumentTools
 																double.Parse(ImagePdfPageSIze_BOTTOM.Text),
 																double.Parse(ImagePdfPageSIze_RIGHT.Text)
 															 );
-										COnvertImage2PDFStatusText.Text = $"转换完毕";
+										this.Invoke(new Action(() => COnvertImage2PDFStatusText.Text = $"转换完毕"));
 									});
 									// The dialog and the button re-enable are marshalled back to
 									// the UI thread, because this code runs on a pool thread.
@@ -129,8 +129,11 @@ namespace DocumentTools
 						{
 							if (MeregePdfFileName != string.Empty)
 							{
-								(sender as Button).Enabled = false;
-								COnvertImage2PDFStatusText.Text = "正在合并中...";
+								this.Invoke(new Action(() =>
+								{
+									(sender as Button).Enabled = false;
+									COnvertImage2PDFStatusText.Text = "正在合并中...";
+								}));
 								// The source path is empty and the merge flag is true, so every
 								// image in the list goes into the single file named here.
 								Util.ConvertImage2PDF("",
@@ -145,7 +148,7 @@ namespace DocumentTools
 									  double.Parse(ImagePdfPageSIze_BOTTOM.Text),
 									  double.Parse(ImagePdfPageSIze_RIGHT.Text)
 								 );
-								COnvertImage2PDFStatusText.Text = "合并完毕";
+								this.Invoke(new Action(() => COnvertImage2PDFStatusText.Text = "合并完毕"));
 								this.BeginInvoke(new Action(() =>
 								{
 									(sender as Button).Enabled = true;
@@ -580,7 +583,7 @@ namespace DocumentTools
 				ListView TempListView = ListViewRightMenu.SourceControl as ListView;
 				// The first column holds the source path. Nothing happens if that file no longer
 				// exists.
-				if (File.Exists(TempListView.FocusedItem.Text))
+				if (TempListView.FocusedItem != null && File.Exists(TempListView.FocusedItem.Text))
 				{
 					Process.Start(Path.GetDirectoryName(TempListView.FocusedItem.Text));
 				}
@@ -597,7 +600,7 @@ namespace DocumentTools
 			if (ListViewRightMenu.SourceControl.GetType() == typeof(ListView))
 			{
 				ListView TempListView = ListViewRightMenu.SourceControl as ListView;
-				if (File.Exists(TempListView.FocusedItem.Text))
+				if (TempListView.FocusedItem != null && File.Exists(TempListView.FocusedItem.Text))
 				{
 					Process.Start(TempListView.FocusedItem.Text);
 				}
@@ -616,7 +619,7 @@ namespace DocumentTools
 				ListView TempListView = ListViewRightMenu.SourceControl as ListView;
 				// Only rows with at least four columns have a result. Column 2 holds the converted
 				// file's path.
-				if (TempListView.FocusedItem.SubItems.Count >= 4)
+				if (TempListView.FocusedItem != null && TempListView.FocusedItem.SubItems.Count >= 4)
 				{
 					if (File.Exists(TempListView.FocusedItem.SubItems[2].Text))
 					{
@@ -636,7 +639,7 @@ namespace DocumentTools
 			if (ListViewRightMenu.SourceControl.GetType() == typeof(ListView))
 			{
 				ListView TempListView = ListViewRightMenu.SourceControl as ListView;
-				if (TempListView.FocusedItem.SubItems.Count >= 4)
+				if (TempListView.FocusedItem != null && TempListView.FocusedItem.SubItems.Count >= 4)
 				{
 					if (File.Exists(TempListView.FocusedItem.SubItems[2].Text))
 					{
@@ -848,7 +851,7 @@ namespace DocumentTools
 				{
 					if (Mss3Path != string.Empty && Mss3Path != null && Mss3Path != null)
 					{
-						this.Mss3Path.Text = Mss3Path;
+						this.Invoke(new Action(() => this.Mss3Path.Text = Mss3Path));
 						this.BeginInvoke(new Action(() =>
 						{
 							// The file is read inside BeginInvoke, so this part runs on the UI
@@ -887,7 +890,7 @@ namespace DocumentTools
 			{
 				try
 				{
-					(sender as Button).Enabled = false;
+					this.Invoke(new Action(() => (sender as Button).Enabled = false));
 					// The status label is handed over so Util can report progress. The page index
 					// and page type come from the combo boxes' selected values, and the picture's
 					// path comes from ImageLocation.
@@ -901,7 +904,7 @@ namespace DocumentTools
 											  votepageIndexCombox.SelectedValue.ToString(),
 											  votepage_type_combox.SelectedValue.ToString()
 											 );
-					(sender as Button).Enabled = true;
+					this.Invoke(new Action(() => (sender as Button).Enabled = true));
 				}
 				catch (Exception ex)
 				{
