@@ -326,7 +326,7 @@ namespace DocumentTools
 
 
         //转换开始
-        public static void ConvertStart(ListView ListViewControl, Label StatusLabelControl, ConvertFileType ConverType, string ExtensionString, bool UseSourcePath = false, Button CallButton = null)
+        public static async void ConvertStart(ListView ListViewControl, Label StatusLabelControl, ConvertFileType ConverType, string ExtensionString, bool UseSourcePath = false, Button CallButton = null)
         {
             // This method reads and writes controls directly, so it must run on the UI thread. No
             // case is wrapped in a try, so an exception from one file ends the loop for all
@@ -343,6 +343,8 @@ namespace DocumentTools
                 {
                     if (CallButton != null)
                         CallButton.Enabled = false;
+                    try
+                    {
                     for (int TempIndex = 0; TempIndex < ListViewControl.Items.Count; TempIndex++)
                     {
                         string FileFullPathString = ListViewControl.Items[TempIndex].Text;
@@ -503,9 +505,9 @@ namespace DocumentTools
                                 }
                             case ConvertFileType.Html2PDF:
                                 {
-                                    // The return value of this call is neither awaited nor kept,
-                                    // and the loop moves straight on to the next file.
-                                    Util.ConvertHtml2PDFAsync(FileFullPathString, SaveFullPathString, BodyForm.MainForm.html2pdf_textbox_chromepath.Text, BodyForm.MainForm.html2pdf_combox_pagesize.SelectedIndex, bool.Parse(BodyForm.MainForm.html2pdf_combox_pagedirect.SelectedValue.ToString()), BodyForm.MainForm.html2pdf_checkbox_usecss.Checked, BodyForm.MainForm.html2pdf_textbox_margin_top.Text,
+                                    // The conversion is awaited before the loop moves on to the
+                                    // next file.
+                                    await Util.ConvertHtml2PDFAsync(FileFullPathString, SaveFullPathString, BodyForm.MainForm.html2pdf_textbox_chromepath.Text, BodyForm.MainForm.html2pdf_combox_pagesize.SelectedIndex, bool.Parse(BodyForm.MainForm.html2pdf_combox_pagedirect.SelectedValue.ToString()), BodyForm.MainForm.html2pdf_checkbox_usecss.Checked, BodyForm.MainForm.html2pdf_textbox_margin_top.Text,
                                         BodyForm.MainForm.html2pdf_textbox_margin_left.Text,
                                         BodyForm.MainForm.html2pdf_textbox_margin_bottom.Text,
                                     BodyForm.MainForm.html2pdf_textbox_margin_right.Text, BodyForm.MainForm.html2pdf_timeout.Value, BodyForm.MainForm.html2pdf_wait_timeout.Value, BodyForm.MainForm.html2pdf_wait_all_resource.Checked);
@@ -567,6 +569,12 @@ namespace DocumentTools
                             ListViewControl.EnsureVisible(TempIndex - 1);
                             ListViewControl.Focus();
                         }));
+                    }
+                    }
+                    finally
+                    {
+                        if (CallButton != null)
+                            CallButton.Enabled = true;
                     }
 
                     StatusLabelControl.Text = "处理完毕";
