@@ -578,8 +578,8 @@ namespace DocumentTools
             {
                 foreach (Aspose.Pdf.Page TempPage in TempPdf.Pages)
                 {
-                    //如果添加图片而且不添加文字的情况下
-                    if (AddImageFileName != string.Empty && WaterMarkContent == string.Empty)
+                    //如果添加图片
+                    if (AddImageFileName != string.Empty)
                     {
                         Aspose.Pdf.ImageStamp imageStamp = new Aspose.Pdf.ImageStamp(AddImageFileName);
                         switch (WaterMarkHorAlignIndex)
@@ -629,7 +629,7 @@ namespace DocumentTools
                         imageStamp.Height = double.Parse(AddImageHeight);
                         TempPage.AddStamp(imageStamp);
                     }
-                    else
+                    if (AddImageFileName == string.Empty || WaterMarkContent != string.Empty)
                     {
                         //否则添加文字或者 添加文字和图片
                         Aspose.Pdf.WatermarkArtifact TempWaterMarkContent = new Aspose.Pdf.WatermarkArtifact();
@@ -1711,7 +1711,7 @@ namespace DocumentTools
                         PdfTempRenderImage.Process(PdfTempDocument.Pages[i + 1], SavedPageImageFileName);
                     }
                 }
-                else
+                else if (ExcelTempDocument != null)
                 {
                     // Each worksheet renders only its first print page (index 0) to one file.
                     for (int i = 0; i < ExcelTempDocument.Worksheets.Count; i++)
@@ -3401,6 +3401,7 @@ namespace DocumentTools
                         // Each page is rendered at 300 DPI as JPEG with quality 100 for decoding.
                         Aspose.Pdf.Devices.JpegDevice ImageDevice = new Aspose.Pdf.Devices.JpegDevice(Render_Resolution, 100);
                         ImageDevice.Process(TempPdfDoc?.Pages[currentPage + 1], TempPageMemory);
+                        TempPageMemory.Position = 0;
                     }
                     using (Aspose.BarCode.BarCodeRecognition.BarCodeReader CurrentBarCodeObj = new Aspose.BarCode.BarCodeRecognition.BarCodeReader(TempPageMemory, Aspose.BarCode.BarCodeRecognition.DecodeType.DataMatrix))
                     {
