@@ -250,6 +250,10 @@ namespace DocumentTools.Tests
             SelectScanner();
             ScanSettings(false, false, "2", driverUi: true);
             FormUi.Run(() => FormUi.Click(F<Button>("StartScanButton")), () => Directory.GetFiles(dir).Length == 2 && F<Label>("NowScanNumber").Text.EndsWith("2"));
+            // 删去第1张后再扫: 编号越过仍在的 ScanImage_2, 不覆盖它
+            File.Delete(Path.Combine(dir, "ScanImage_1.jpg"));
+            FormUi.Run(() => FormUi.Click(F<Button>("StartScanButton")), () => Directory.GetFiles(dir).Length == 3);
+            Assert.Equal(new[] { "ScanImage_2.jpg", "ScanImage_3.jpg", "ScanImage_4.jpg" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
             FormUi.Click("RemoveAllFiles");
             Assert.Empty(Directory.GetFiles(dir));
             FormUi.Click("ResetTotalScanNumber");

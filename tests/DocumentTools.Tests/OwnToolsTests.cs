@@ -457,6 +457,9 @@ namespace DocumentTools.Tests
             fx.WaitFor(() => fx.LastMessage() == "暂不支持获取该文件信息");
             fx.Ui(() => fx.Get<ToolStripMenuItem>("删除本项ToolStripMenuItem").PerformClick());
             Assert.Equal(0, fx.Ui(() => list.Items.Count));
+            // 列表已空, 没有焦点行: 各“打开”项什么也不做
+            foreach (string item in new[] { "打开源文件目录ToolStripMenuItem", "打开源文件ToolStripMenuItem", "打开转换后目录ToolStripMenuItem", "打开转换后文件ToolStripMenuItem" })
+                fx.Ui(() => fx.Get<ToolStripMenuItem>(item).PerformClick());
         }
 
         // ---- G7 功能分类菜单, G8 软件设置菜单 ----
@@ -499,6 +502,14 @@ namespace DocumentTools.Tests
                 seen.SkipWhile(l => l != "saved").Skip(1).TakeWhile(l => l != "restarted").OrderBy(l => l));
             // 重启后的窗体按这些设置显示
             Assert.Equal(new[] { "3", "OwnerDrawFixed", "off", "40", "off", "off", "/usr/bin/chromium", "600x400" }, seen.SkipWhile(l => l != "restarted").Skip(1));
+        }
+
+        [Fact]
+        public void HiddenTabsAreTheOnesTheSettingNames()
+        {
+            // HidePageIndex 的序号都指未隐藏时的标签: 隐藏 1 和 2 后, 0 号之后是原来的 3 号
+            string[] tabs = fx.Ui(() => fx.Get<TabControl>("MainTabPage").TabPages.Cast<TabPage>().Take(4).Select(p => p.Text).ToArray());
+            Assert.Equal(new[] { tabs[0], tabs[3] }, OwnToolsChild.Start("hidden", dir, ("HidePageIndex", "1,2")));
         }
 
         [Fact]
@@ -569,6 +580,10 @@ namespace DocumentTools.Tests
                 fx.Click("DownloadNetfx35_Click", fx.Get<Button>("DownloadNetfx35"));
                 fx.WaitFor(() => fx.LastMessage() != null, 60);
                 File.WriteAllLines(result, new[] { fx.LastMessage() }.Concat(progress).Concat(new[] { "done" }));
+            }
+            else if (args[0] == "hidden")
+            {
+                File.WriteAllLines(result, fx.Ui(() => fx.Get<TabControl>("MainTabPage").TabPages.Cast<TabPage>().Take(2).Select(p => p.Text).Concat(new[] { "done" }).ToArray()));
             }
             else if (!File.Exists(result))
             {

@@ -218,6 +218,14 @@ namespace DocumentTools.Tests
                 Assert.True(c.B > 200 && c.R < 60, c.ToString());
                 Assert.True(page.GetPixel(3, page.Height - 3).GetBrightness() > 0.95f);
             }
+            // 图片和文字都给出时, 两者都加上
+            Util.AddWaterMark2Pdf(src, P("both.pdf"), "机密", 1f, "0", 3, 1, Color.Black, "宋体", 12f, img, "60", "120");
+            Assert.Equal(2, Artifacts(P("both.pdf")));
+            using (Bitmap page = Render(P("both.pdf"), 1))
+            {
+                Color c = page.GetPixel(page.Width - 50, 25);
+                Assert.True(c.B > 200 && c.R < 60, c.ToString());
+            }
         }
 
         [Fact]
