@@ -70,7 +70,7 @@ namespace DocumentTools.Tests
             "INSERT INTO Vote_EssInfo VALUES (1, '主席选票', 45, 15, 20, 1, '赞成（票面直接有）|不赞成（票面直接有）|弃权（规则运算出）', 42, 42, 150, 45);");
 
         [Fact]
-        public void Job44_LoadMss3Ballots()
+        public void LoadMss3Ballots()
         {
             DataTable ballots = Util.GetMss3VoteInfo(MakeMss3());
             Assert.Equal(new[] { "选票序号", "选票名称", "色差校准值", "候选人填涂值（pixel）", "另选人填涂值（pixel）", "纸张级别", "选框类型" },
@@ -79,7 +79,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job45_InsertBallotPageImage()
+        public void InsertBallotPageImage()
         {
             string mss3 = MakeMss3();
             string picture = Path.Combine(dir, "page.png");
@@ -115,7 +115,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job54_RenameExamComputer()
+        public void RenameExamComputer()
         {
             string package = MakeDatabase("exam.mdb",
                 "CREATE TABLE Result_Essinfo (ResultID INTEGER, CompName TEXT);" +
@@ -139,7 +139,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job62_RenameExamReportItem()
+        public void RenameExamReportItem()
         {
             string package = MakeDatabase("report.mdb",
                 "CREATE TABLE Exam_EssInfo (ExamID INTEGER, ExamName TEXT);" +

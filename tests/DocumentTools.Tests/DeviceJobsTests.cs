@@ -178,7 +178,7 @@ namespace DocumentTools.Tests
         });
 
         [Fact]
-        public void Job12_SelectScannerReadsCapabilities()
+        public void SelectScannerReadsCapabilities()
         {
             FormUi.Run(() => F<CheckBox>("ExportCaps").Checked = true);
             SelectScanner();
@@ -201,7 +201,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job13_DriverSettingsWindowChangesResolution()
+        public void DriverSettingsWindowChangesResolution()
         {
             FormUi.Click("SetTwainDevice");
             Form settings = FormUi.Get(() => Application.OpenForms.Cast<Form>().Single(f => f.Text == "DocumentTools Virtual Scanner"));
@@ -218,7 +218,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job14_ScanDuplexPagesToNumberedJpegs()
+        public void ScanDuplexPagesToNumberedJpegs()
         {
             File.WriteAllText(Path.Combine(dir, "a.txt"), "");
             File.WriteAllText(Path.Combine(dir, "b.txt"), "");
@@ -245,7 +245,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job15_EmptyScanFolderAndResetCounter()
+        public void EmptyScanFolderAndResetCounter()
         {
             SelectScanner();
             ScanSettings(false, false, "2", driverUi: true);
@@ -261,7 +261,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job16_SetScannerSleepTime()
+        public void SetScannerSleepTime()
         {
             SelectScanner();
             FormUi.Run(() => F<ComboBox>("TwainSleepTimeSet").SelectedItem = 30);
@@ -273,7 +273,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job38_LockKeyboardSwallowsKeys()
+        public void LockKeyboardSwallowsKeys()
         {
             TextBox box = FormUi.Get(() =>
             {
@@ -298,7 +298,7 @@ namespace DocumentTools.Tests
             && n.GetIPProperties().UnicastAddresses.Any(a => a.Address.AddressFamily == AddressFamily.InterNetwork));
 
         [Fact]
-        public void Job56_ViewNetworkAdapterDetails()
+        public void ViewNetworkAdapterDetails()
         {
             // 详情由 GetCard_Information 直接读本机网卡: 每台机器都有的回环网卡
             NetworkInterface card = NetworkInterface.GetAllNetworkInterfaces().First(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback);
@@ -309,7 +309,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job57_DisableAndEnableNetworkAdapter()
+        public void DisableAndEnableNetworkAdapter()
         {
             Assert.True(Util.IsAdministrator(), "网卡作业需要管理员 (root)");
             string card = UpCard().Description;
@@ -329,7 +329,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job59_NetworkConnectionsWindowIsWindowsOnly()
+        public void NetworkConnectionsWindowIsWindowsOnly()
         {
             // ncpa.cpl 是 Windows 控制面板的一项: 这里没有, 处理函数显示错误提示而不崩溃
             Assert.Equal(new[] { "错误" }, FormUi.Run(() => FormUi.Click(F<Button>("network_open_ncap"))));
@@ -344,7 +344,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job58_SetStaticAddressThenDhcp()
+        public void SetStaticAddressThenDhcp()
         {
             Assert.True(Util.IsAdministrator(), "网卡作业需要管理员 (root)");
             string card = UpCard().Description;

@@ -56,7 +56,7 @@ namespace DocumentTools.Tests
             Util.CompressImage(src, dst, mode, color, quality, level, pngColor, bmp, bits);
         }
 
-        // ---------- 35 压缩图片 ----------
+        // ---------- 压缩图片 ----------
 
         [Fact]
         public void CompressImage_JpegQualityModeAndColour()
@@ -120,7 +120,7 @@ namespace DocumentTools.Tests
             Assert.False(File.Exists(P("pic.tif")));
         }
 
-        // ---------- 22 图片转ICO ----------
+        // ---------- 图片转ICO ----------
 
         [Theory]
         [InlineData(64)]
@@ -141,7 +141,7 @@ namespace DocumentTools.Tests
                 using (var icon = new Icon(P("logo.ico"))) Assert.Equal(size, icon.Width);
         }
 
-        // ---------- 51 WEBP图片格式转换 ----------
+        // ---------- WEBP图片格式转换 ----------
 
         [Theory]
         [InlineData(".jpg")]
@@ -161,7 +161,7 @@ namespace DocumentTools.Tests
             }
         }
 
-        // ---------- 40/41 EPUB转WORD / EPUB转PDF ----------
+        // ---------- EPUB转WORD / EPUB转PDF ----------
 
         private string MakeEpub(string name, string chapterTwoBody = "<h2>Chapter Two</h2><ul><li>item A</li></ul><table><tr><td>cell X</td></tr></table>", Dictionary<string, byte[]> pictures = null)
         {
@@ -234,7 +234,7 @@ namespace DocumentTools.Tests
             Assert.False(File.Exists(P("bad.docx")));
         }
 
-        // ---------- 19 特殊二维码校验: WORD 页面 ----------
+        // ---------- 特殊二维码校验: WORD 页面 ----------
 
         [Fact]
         public void DataMatrixCheck_ReadsTheCodesOnAWordPage()
@@ -259,7 +259,7 @@ namespace DocumentTools.Tests
             }
         }
 
-        // ---------- 42 HTML转PDF (PuppeteerSharp + chromium) ----------
+        // ---------- HTML转PDF (PuppeteerSharp + chromium) ----------
 
         [Fact]
         public void ConvertHtml2PdfAsync_PrintsThePageWithChromium()
@@ -282,7 +282,7 @@ namespace DocumentTools.Tests
             Assert.StartsWith("Failed to launch browser", error.Message);
         }
 
-        // ---------- 46/47/48 简易二维码生成 / 批量生成 / 识别 ----------
+        // ---------- 简易二维码生成 / 批量生成 / 识别 ----------
 
         private static MemoryStream Generate(int type, string text, string caption = "", int captionIndex = 0, float rotate = 0)
         {

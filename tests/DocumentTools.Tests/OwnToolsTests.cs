@@ -130,7 +130,7 @@ namespace DocumentTools.Tests
 
         private string P(string name) => Path.Combine(dir, name);
 
-        // ---- 5, 6 姓名横转竖列 ----
+        // ---- 姓名横转竖列 ----
 
         /// <summary>按选项设置姓名页并点“转换”, 返回处理后的各行</summary>
         private string[] ConvertNames(string text, bool digits = false, bool brackets = false, bool sort = false, string search = "", string replace = "", bool regex = false, bool align = false, bool copy = false, bool mark = false, bool multi = false)
@@ -197,7 +197,7 @@ namespace DocumentTools.Tests
             Assert.Equal("导出完成", fx.LastMessage());
         }
 
-        // ---- 49, 50 身份证号码 ----
+        // ---- 身份证号码 ----
 
         private string[] Verify(string card)
         {
@@ -276,7 +276,7 @@ namespace DocumentTools.Tests
             }
         }
 
-        // ---- 52 文件副本, 53 序号, 55 金额大写 ----
+        // ---- 文件副本, 序号, 金额大写 ----
 
         [Fact]
         public void NumberedCopiesContinueAfterExistingOnes()
@@ -330,7 +330,7 @@ namespace DocumentTools.Tests
             Assert.Equal(capitals, Util.ConvertMoney2ChineseYulan(decimal.Parse(amount)));
         }
 
-        // ---- 20, 21, 23 其他功能 ----
+        // ---- 其他功能 ----
 
         [Fact]
         public void RegistryFileSaved()
@@ -389,7 +389,7 @@ namespace DocumentTools.Tests
             return port;
         }
 
-        // ---- 35 压缩图片, 46 简易二维码, 47 批量条码 ----
+        // ---- 压缩图片, 简易二维码, 批量条码 ----
 
         [Fact]
         public void CompressedImageKeepingItsExtensionShownInTheList()
@@ -438,7 +438,7 @@ namespace DocumentTools.Tests
             Assert.StartsWith("模板导出完成", fx.LastMessage());
         }
 
-        // ---- G5, G6 文件列表的右键菜单 ----
+        // ---- 文件列表的右键菜单 ----
 
         [Fact]
         public void ListRightMenuActsOnTheListItWasOpenedOn()
@@ -462,7 +462,7 @@ namespace DocumentTools.Tests
                 fx.Ui(() => fx.Get<ToolStripMenuItem>(item).PerformClick());
         }
 
-        // ---- G7 功能分类菜单, G8 软件设置菜单 ----
+        // ---- 功能分类菜单, 软件设置菜单 ----
 
         [Fact]
         public void CategoryMenuSelectsTabsAlsoWhenSomeAreHidden()

@@ -90,7 +90,7 @@ namespace DocumentTools.Tests
             using (var doc = new Aspose.Pdf.Document(pdf)) return doc.Pages.Sum(p => p.Artifacts.Count());
         }
 
-        // ---------- 7 合并PDF ----------
+        // ---------- 合并PDF ----------
 
         [Fact]
         public void MergePdf_JoinsAllPagesInListOrder()
@@ -149,7 +149,7 @@ namespace DocumentTools.Tests
             Assert.DoesNotContain(Directory.GetFileSystemEntries(temp).Where(e => !before.Contains(e)), Ours);
         }
 
-        // ---------- 27 拆分PDF ----------
+        // ---------- 拆分PDF ----------
 
         [Fact]
         public void SplitPdf_ByPageCountRangeAndBookmark()
@@ -185,7 +185,7 @@ namespace DocumentTools.Tests
             Assert.Empty(Directory.GetFiles(dir, "doc_*"));
         }
 
-        // ---------- 28 添加PDF水印 / 29 移除PDF水印 ----------
+        // ---------- 添加PDF水印 / 移除PDF水印 ----------
 
         [Fact]
         public void AddPdfWatermark_TextWithFontColourOpacityRotation()
@@ -256,7 +256,7 @@ namespace DocumentTools.Tests
             Assert.True(new FileInfo(P("clean.pdf")).Length < new FileInfo(P("all.pdf")).Length);
         }
 
-        // ---------- 32 PDF版本转换 / G6 文件信息 ----------
+        // ---------- PDF版本转换 / 文件信息 ----------
 
         [Fact]
         public void ConvertPdfCompliance_ChangesTheVersion()
@@ -297,7 +297,7 @@ namespace DocumentTools.Tests
             }
         }
 
-        // ---------- 33 图片转PDF ----------
+        // ---------- 图片转PDF ----------
 
         [Fact]
         public void Image2Pdf_LandscapeWithMargins()
@@ -356,7 +356,7 @@ namespace DocumentTools.Tests
             }
         }
 
-        // ---------- 34 压缩PDF ----------
+        // ---------- 压缩PDF ----------
 
         [Fact]
         public void CompressPdf_RecompressesAndDownsamplesImages()
@@ -386,7 +386,7 @@ namespace DocumentTools.Tests
                 Assert.Equal(1600, doc.GetPage(1).GetImages().Single().WidthInSamples);
         }
 
-        // ---------- 4 转图片 ----------
+        // ---------- 转图片 ----------
 
         [Theory]
         [InlineData(".png")]
@@ -406,7 +406,7 @@ namespace DocumentTools.Tests
             }
         }
 
-        // ---------- 2 PDF转WORD / 8 PDF转EXCEL / 31 PDF转PPT ----------
+        // ---------- PDF转WORD / PDF转EXCEL / PDF转PPT ----------
 
         [Theory]
         [InlineData(Aspose.Pdf.DocSaveOptions.RecognitionMode.Textbox)]

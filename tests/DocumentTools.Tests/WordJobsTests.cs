@@ -108,7 +108,7 @@ namespace DocumentTools.Tests
         // ---------- one test per job ----------
 
         [Fact]
-        public void Job01_WordToPdf_WritesPdfAWithTheText()
+        public void WordToPdf_WritesPdfAWithTheText()
         {
             string src = MakeDocx("a.docx", Para("Hello PDF 你好"));
             string pdf = PathOf("a.pdf");
@@ -120,7 +120,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job01_WordToPdf_UpdatesTocPageNumbersWhenAsked()
+        public void WordToPdf_UpdatesTocPageNumbersWhenAsked()
         {
             W.Paragraph Entry(string name, string bookmark, string stale) => new W.Paragraph(
                 new W.Run(new W.Text(name + " ")),
@@ -150,7 +150,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job01_WordToPdf_LogsFontsThisMachineLacks()
+        public void WordToPdf_LogsFontsThisMachineLacks()
         {
             string src = MakeDocx("font.docx", new W.Paragraph(new W.Run(new W.RunProperties(new W.RunFonts { Ascii = "NoSuchFontXyz", HighAnsi = "NoSuchFontXyz" }), new W.Text("odd font"))));
             string pdf = PathOf("font.pdf");
@@ -163,7 +163,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job04_WordToImages_OneFilePerPage()
+        public void WordToImages_OneFilePerPage()
         {
             string src = ThreePages("pages.docx");
             Util.ConvertWord2Image(src, PathOf("out.png"), ".png", false, true, 30);
@@ -174,7 +174,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job04_WordToImages_GrayModeAlsoWrites8BitBitmaps()
+        public void WordToImages_GrayModeAlsoWrites8BitBitmaps()
         {
             string src = ThreePages("pages.docx");
             Util.ConvertWord2Image(src, PathOf("g.jpg"), ".jpg", true, true, 30);
@@ -184,7 +184,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job04_WordToImage_WholeDocumentInOneImage()
+        public void WordToImage_WholeDocumentInOneImage()
         {
             string src = ThreePages("pages.docx");
             Util.ConvertWord2Image(src, PathOf("all.png"), ".png", false, false, 30);
@@ -196,7 +196,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job17_WordReplace_RegexWithGroupsAndFont()
+        public void WordReplace_RegexWithGroupsAndFont()
         {
             string src = MakeDocx("r.docx", new W.Paragraph(
                 new W.Run(new W.Text("申请人：张")), new W.Run(new W.RunProperties(new W.Bold()), new W.Text("三")), new W.Run(new W.Text("，编号 A-12。"))));
@@ -212,7 +212,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job17_WordReplace_TurnsMetafilePicturesIntoPng()
+        public void WordReplace_TurnsMetafilePicturesIntoPng()
         {
             string svg = PathOf("shape.svg");
             File.WriteAllText(svg, "<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"200\" height=\"100\"><rect x=\"10\" y=\"10\" width=\"180\" height=\"80\" fill=\"#3366cc\"/></svg>");
@@ -232,7 +232,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job24_MergeWord_KeepsEachDocumentAsASection()
+        public void MergeWord_KeepsEachDocumentAsASection()
         {
             string a = MakeDocx("m1.docx", Para("First document"));
             string b = MakeDocx("m2.docx", d => { }, Para("Second document"), Table(new[] { "x", "y" }));
@@ -244,7 +244,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job25_WordToExcel_TablesKeepTheirCells()
+        public void WordToExcel_TablesKeepTheirCells()
         {
             string src = MakeDocx("t.docx", Para("成绩表"), Table(new[] { "姓名", "分数" }, new[] { "王五", "98" }));
             string dst = PathOf("t.xlsx");
@@ -260,7 +260,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job39_WordToEpub_HasAuthorAndCover()
+        public void WordToEpub_HasAuthorAndCover()
         {
             string src = MakeDocx("e.docx", Para("Chapter text"));
             string cover = PathOf("cover.png");
@@ -281,7 +281,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job43_SplitWord_OnePagePerFile()
+        public void SplitWord_OnePagePerFile()
         {
             string src = ThreePages("s.docx");
             Util.SplitWord(src, _dir, true, string.Empty, string.Empty, 1, true);
@@ -294,7 +294,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job43_SplitWord_PageRange()
+        public void SplitWord_PageRange()
         {
             string src = ThreePages("s.docx");
             Util.SplitWord(src, _dir, false, "2", "3", 1, false);
@@ -305,7 +305,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job60_VoteReport_FillsTemplateAndTable()
+        public void VoteReport_FillsTemplateAndTable()
         {
             var template = (byte[])Util.GetEmbedResourceObj("VoteReportTemplate");
             string dst = PathOf("vote.docx");
@@ -327,7 +327,7 @@ namespace DocumentTools.Tests
         }
 
         [Fact]
-        public void Job61_SinglePersonDocument_ReplacesTheNamedPicture()
+        public void SinglePersonDocument_ReplacesTheNamedPicture()
         {
             byte[] red = Png(Color.Red), blue = Png(Color.Blue);
             string src = MakeDocx("tpl.docx", d => { }, Para("placeholder"));
