@@ -311,11 +311,11 @@ namespace DocumentTools
         {
             // Each entry is a regex applied in order, so later patterns see text already stripped
             // by earlier ones. The Match check only avoids a Replace that would change nothing.
-            foreach (string until in SpecialCharacters)
+            foreach (string pattern in SpecialCharacters)
             {
-                if (Regex.Match(InputText, until, RegexOptions.Multiline).Success)
+                if (Regex.Match(InputText, pattern, RegexOptions.Multiline).Success)
                 {
-                    InputText = Regex.Replace(InputText, until, string.Empty, RegexOptions.Multiline);
+                    InputText = Regex.Replace(InputText, pattern, string.Empty, RegexOptions.Multiline);
                 }
             }
             return InputText;
@@ -435,13 +435,13 @@ namespace DocumentTools
                 special_two = new string[] { "[0-9]", };
                 // A truly empty line is skipped at once. A line of spaces only is caught after
                 // stripping.
-                foreach (string until in Inputs)
+                foreach (string InputLine in Inputs)
                 {
                     //文本行不为空
-                    if (until != string.Empty)
+                    if (InputLine != string.Empty)
                     {
                         //过滤类型1的特殊字符
-                        string temp_line = RemoveSpeciCharacter(special_one, until);
+                        string temp_line = RemoveSpeciCharacter(special_one, InputLine);
                         if (RemoveNumber)
                         {
                             //过滤Number类型的特殊字符
@@ -707,7 +707,7 @@ namespace DocumentTools
             (OleDbDataReader TempDataReader, OleDbConnection TempConnection) = GetAccessDataReader(DataBaseFile, VF_Report.QueryContent(ReportId));
             while (TempDataReader.Read())
             {
-                string r = TempDataReader["Content"].ToString();
+                string RowContent = TempDataReader["Content"].ToString();
                 // "所有项目" is the entry GetReportItems puts first in its list. Choosing it applies
                 // the change across every item of the report.
                 if (ChangeType == "所有项目")
@@ -717,7 +717,7 @@ namespace DocumentTools
                         // One statement is added per Kind= match in every row, with no Content
                         // filter, so the same replacement text can appear several times in the
                         // list.
-                        foreach (string TempKindContent in GetReportContentTexts(VF_Report.KindFormat_Regex, r))
+                        foreach (string TempKindContent in GetReportContentTexts(VF_Report.KindFormat_Regex, RowContent))
                         {
                             // Quoted parts pass through EscapeSqlText, and long.Parse keeps
                             // ReportID a numeric literal. A non-numeric ReportId throws
@@ -727,9 +727,9 @@ namespace DocumentTools
                     }
                     if (ChangeItemRaid)
                     {
-                        foreach (string TempRaidContent in GetReportContentTexts(VF_Report.RaidFormat_Regex, r))
+                        foreach (string TempRaidContent in GetReportContentTexts(VF_Report.RaidFormat_Regex, RowContent))
                         {
-                            ExecuteSqlLists.Add("UPDATE Report_Detail SET Content = Replace(Content,'" + EscapeSqlText(TempRaidContent) + "','Raid=" + EscapeSqlText(ChangeItemRaidText) + "') WHERE ReportID=" + long.Parse(ReportId) + " AND Content='" + EscapeSqlText(r) + "'");
+                            ExecuteSqlLists.Add("UPDATE Report_Detail SET Content = Replace(Content,'" + EscapeSqlText(TempRaidContent) + "','Raid=" + EscapeSqlText(ChangeItemRaidText) + "') WHERE ReportID=" + long.Parse(ReportId) + " AND Content='" + EscapeSqlText(RowContent) + "'");
                         }
                     }
                 }
@@ -737,22 +737,22 @@ namespace DocumentTools
                 {
                     // The item name is the Item= match with its prefix removed. A row without that
                     // match yields an empty name.
-                    string TempReportItemName = GetReportContentText(VF_Report.ExamItemFormat_Regex, r).Replace("Item=", string.Empty);
+                    string TempReportItemName = GetReportContentText(VF_Report.ExamItemFormat_Regex, RowContent).Replace("Item=", string.Empty);
                     if (ChangeType == TempReportItemName)
                     {
                         if (ChangeItemName)
                         {
                             // Each statement is limited to the exact row read here by comparing
                             // the whole Content text.
-                            ExecuteSqlLists.Add("UPDATE Report_Detail SET Content = Replace(Content,'Item=" + EscapeSqlText(ChangeType) + "','Item=" + EscapeSqlText(ChangeItemText) + "') WHERE ReportID=" + long.Parse(ReportId) + " AND Content = '" + EscapeSqlText(r) + "'");
+                            ExecuteSqlLists.Add("UPDATE Report_Detail SET Content = Replace(Content,'Item=" + EscapeSqlText(ChangeType) + "','Item=" + EscapeSqlText(ChangeItemText) + "') WHERE ReportID=" + long.Parse(ReportId) + " AND Content = '" + EscapeSqlText(RowContent) + "'");
                         }
                         if (ChangeItemDataFormat)
                         {
-                            ExecuteSqlLists.Add("UPDATE Report_Detail SET Content = Replace(Content,'Kind=" + EscapeSqlText(ItemDataFormatText) + "','Kind=" + EscapeSqlText(ChangeItemDataFormatText) + "') WHERE ReportID=" + long.Parse(ReportId) + " AND Content = '" + EscapeSqlText(r) + "'");
+                            ExecuteSqlLists.Add("UPDATE Report_Detail SET Content = Replace(Content,'Kind=" + EscapeSqlText(ItemDataFormatText) + "','Kind=" + EscapeSqlText(ChangeItemDataFormatText) + "') WHERE ReportID=" + long.Parse(ReportId) + " AND Content = '" + EscapeSqlText(RowContent) + "'");
                         }
                         if (ChangeItemRaid)
                         {
-                            ExecuteSqlLists.Add("UPDATE Report_Detail SET Content = Replace(Content,'Raid=" + EscapeSqlText(ItemRaidText) + "','Raid=" + EscapeSqlText(ChangeItemRaidText) + "') WHERE ReportID=" + long.Parse(ReportId) + " AND Content = '" + EscapeSqlText(r) + "'");
+                            ExecuteSqlLists.Add("UPDATE Report_Detail SET Content = Replace(Content,'Raid=" + EscapeSqlText(ItemRaidText) + "','Raid=" + EscapeSqlText(ChangeItemRaidText) + "') WHERE ReportID=" + long.Parse(ReportId) + " AND Content = '" + EscapeSqlText(RowContent) + "'");
                         }
                     }
                 }
@@ -1569,9 +1569,9 @@ namespace DocumentTools
             Aspose.Pdf.Document PdfTempDocument = null;
             Aspose.Pdf.Devices.ImageDevice PdfTempRenderImage = null;
             Aspose.Pdf.Devices.Resolution PdfTransDpi = new Aspose.Pdf.Devices.Resolution(DpiValue);
-            Aspose.Imaging.ImageOptions.JpegOptions Gif2JpgOption = new Aspose.Imaging.ImageOptions.JpegOptions();
-            Aspose.Imaging.ImageOptions.PngOptions Gif2PngOption = new Aspose.Imaging.ImageOptions.PngOptions();
-            Aspose.Imaging.ImageOptions.BmpOptions Gif2BmpOption = new Aspose.Imaging.ImageOptions.BmpOptions();
+            Aspose.Imaging.ImageOptions.JpegOptions Svg2JpgOption = new Aspose.Imaging.ImageOptions.JpegOptions();
+            Aspose.Imaging.ImageOptions.PngOptions Svg2PngOption = new Aspose.Imaging.ImageOptions.PngOptions();
+            Aspose.Imaging.ImageOptions.BmpOptions Svg2BmpOption = new Aspose.Imaging.ImageOptions.BmpOptions();
             // Shared by .doc and .docx. Metafiles stay vector, and the Word 2010 version applies
             // to layout.
             LoadOptions loadOptions = new LoadOptions()
@@ -1751,20 +1751,20 @@ namespace DocumentTools
                             switch (ConvertImageType)
                             {
                                 case ".jpg":
-                                    Gif2JpgOption.Quality = 100;
-                                    Gif2JpgOption.VectorRasterizationOptions = SvgImageRender;
-                                    Gif2JpgOption.ResolutionSettings = new Aspose.Imaging.ResolutionSetting(DpiValue, DpiValue);
-                                    TempImage.Save(SavedImageFileName, Gif2JpgOption);
+                                    Svg2JpgOption.Quality = 100;
+                                    Svg2JpgOption.VectorRasterizationOptions = SvgImageRender;
+                                    Svg2JpgOption.ResolutionSettings = new Aspose.Imaging.ResolutionSetting(DpiValue, DpiValue);
+                                    TempImage.Save(SavedImageFileName, Svg2JpgOption);
                                     break;
                                 case ".png":
-                                    Gif2PngOption.VectorRasterizationOptions = SvgImageRender;
-                                    Gif2PngOption.ResolutionSettings = new Aspose.Imaging.ResolutionSetting(DpiValue, DpiValue);
-                                    TempImage.Save(SavedImageFileName, Gif2PngOption);
+                                    Svg2PngOption.VectorRasterizationOptions = SvgImageRender;
+                                    Svg2PngOption.ResolutionSettings = new Aspose.Imaging.ResolutionSetting(DpiValue, DpiValue);
+                                    TempImage.Save(SavedImageFileName, Svg2PngOption);
                                     break;
                                 case ".bmp":
-                                    Gif2BmpOption.VectorRasterizationOptions = SvgImageRender;
-                                    Gif2BmpOption.ResolutionSettings = new Aspose.Imaging.ResolutionSetting(DpiValue, DpiValue);
-                                    TempImage.Save(SavedImageFileName, Gif2BmpOption);
+                                    Svg2BmpOption.VectorRasterizationOptions = SvgImageRender;
+                                    Svg2BmpOption.ResolutionSettings = new Aspose.Imaging.ResolutionSetting(DpiValue, DpiValue);
+                                    TempImage.Save(SavedImageFileName, Svg2BmpOption);
                                     break;
                             }
                         }
@@ -1923,8 +1923,7 @@ namespace DocumentTools
             // later. When called on the UI thread, WebClient raises them on that thread, so the
             // controls can be updated directly.
             WebClient FileDownloads = new WebClient();
-            Uri DownloadFileUrl = new Uri(FileUrl);
-            FileDownloads.DownloadFileAsync(DownloadFileUrl, SavedFileName);
+            FileDownloads.DownloadFileAsync(new Uri(FileUrl), SavedFileName);
             //下载进度
             FileDownloads.DownloadProgressChanged += new DownloadProgressChangedEventHandler((download_sender, download_event) =>
             {
@@ -2325,8 +2324,7 @@ namespace DocumentTools
                             {
                                 // The upper bound is exclusive: row 1 gets 1 to 9, and row 3 gets
                                 // 3 to 29.
-                                int Counts = TempRandomObj.Next(currentIndex, currentIndex * 10);
-                                TempWordBuilder.Write(Counts.ToString());
+                                TempWordBuilder.Write(TempRandomObj.Next(currentIndex, currentIndex * 10).ToString());
                             }
                             else
                             {
@@ -2437,8 +2435,8 @@ namespace DocumentTools
             int currentMonth_index = random_obj.Next(1, 13);
             // DaysInMonth accounts for leap years, so 29 February appears only in leap years.
             int currentMonthDay = DateTime.DaysInMonth(currentYear_index, currentMonth_index);
-            int currentIndex = random_obj.Next(1, currentMonthDay + 1);
-            DateTime PeopleBirthday = new DateTime(currentYear_index, currentMonth_index, currentIndex);
+            int currentDay = random_obj.Next(1, currentMonthDay + 1);
+            DateTime PeopleBirthday = new DateTime(currentYear_index, currentMonth_index, currentDay);
             // yyyyMMdd gives the 8 digits that GenChinaCard takes as its birthday part.
             return PeopleBirthday.ToString("yyyyMMdd");
         }
@@ -2466,11 +2464,11 @@ namespace DocumentTools
             // names.
             int name_index = random_obj_name.Next(0, YuLanHanZi.Length - 1);
             //2为双字姓名，3为三字姓名
-            int currentIndex = random_obj_name.Next(2, 4);
+            int nameLength = random_obj_name.Next(2, 4);
             string first_name = BaiJiaXing[first_index];
             string name_two = YuLanHanZi[name_index];
             string name_three = YuLanHanZi[name_index + 1];
-            if (currentIndex == 2)
+            if (nameLength == 2)
             {
                 // Two-character names put two spaces between the surname and the given name.
                 GenName = first_name + "  " + name_two;
@@ -2506,13 +2504,13 @@ namespace DocumentTools
             string Mac = string.Empty;
             bool IsDhcpEnable = false;
             //---------------
-            NetworkInterface DiskInterface = NetworkInterface.GetAllNetworkInterfaces().FirstOrDefault(n => n.Description == NetworkCardName);
-            if (DiskInterface != null)
+            NetworkInterface NetworkCard = NetworkInterface.GetAllNetworkInterfaces().FirstOrDefault(n => n.Description == NetworkCardName);
+            if (NetworkCard != null)
             {
-                if (DiskInterface != null)
+                if (NetworkCard != null)
                 {
                     //获取地址和子网掩码
-                    foreach (UnicastIPAddressInformation TempUnicastIPAddress in DiskInterface.GetIPProperties().UnicastAddresses)
+                    foreach (UnicastIPAddressInformation TempUnicastIPAddress in NetworkCard.GetIPProperties().UnicastAddresses)
                     {
                         //获取IPV4地址族
                         if (TempUnicastIPAddress.Address.AddressFamily == AddressFamily.InterNetwork)
@@ -2520,7 +2518,7 @@ namespace DocumentTools
                             ip_list.Add(TempUnicastIPAddress.Address.ToString());
                             netmask_list.Add(TempUnicastIPAddress.IPv4Mask.ToString());
                             //获取网关
-                            foreach (GatewayIPAddressInformation TempGateWay in DiskInterface.GetIPProperties().GatewayAddresses)
+                            foreach (GatewayIPAddressInformation TempGateWay in NetworkCard.GetIPProperties().GatewayAddresses)
                             {
                                 if (TempGateWay.Address.AddressFamily == AddressFamily.InterNetwork)
                                 {
@@ -2530,7 +2528,7 @@ namespace DocumentTools
                         }
                     }
                     //获取DNS服务
-                    IPInterfaceProperties iPProperties = DiskInterface.GetIPProperties();
+                    IPInterfaceProperties iPProperties = NetworkCard.GetIPProperties();
                     IPAddressCollection iPAddresses = iPProperties.DnsAddresses;
                     IsDhcpEnable = iPProperties.GetIPv4Properties().IsDhcpEnabled;
                     foreach (IPAddress TempDnsAddress in iPAddresses)
@@ -2546,7 +2544,7 @@ namespace DocumentTools
                     dns2 = dns_list.Count > 1 ? dns_list[1] : "未获取到";
                     // The MAC comes out as hyphen-separated hex pairs, for example
                     // "00-1A-2B-3C-4D-5E".
-                    Mac = BitConverter.ToString(DiskInterface.GetPhysicalAddress().GetAddressBytes());
+                    Mac = BitConverter.ToString(NetworkCard.GetPhysicalAddress().GetAddressBytes());
                     return (ip_list, netmask_list, gate_list, dns1, dns2, Mac, IsDhcpEnable);
                 }
             }
@@ -2654,8 +2652,7 @@ namespace DocumentTools
             {
                 while (TempDataReader.Read())
                 {
-                    string name = TempDataReader["ItemName"].ToString();
-                    examItemNames.Add(name);
+                    examItemNames.Add(TempDataReader["ItemName"].ToString());
                 }
                 TempConnection.Close();
                 return examItemNames;
@@ -2674,8 +2671,7 @@ namespace DocumentTools
                 while (TempDataReader.Read())
                 {
                     //添加单位选项
-                    string text = TempDataReader["RaidName"].ToString();
-                    UnitInfo.Add(text);
+                    UnitInfo.Add(TempDataReader["RaidName"].ToString());
                 }
                 TempConnection.Close();
                 return UnitInfo;
@@ -3940,9 +3936,9 @@ namespace DocumentTools
                 {
                     PerFileIndex++;
                     // 计算剩余的页数
-                    int startPage = TotalPage - i;
+                    int RemainingPages = TotalPage - i;
                     // 计算当前部分是否大于当前切割数量
-                    int pagesToExtract = Math.Min(SplitPerCount, startPage);
+                    int pagesToExtract = Math.Min(SplitPerCount, RemainingPages);
                     // 检查是否还有页面需要提取
                     if (pagesToExtract > 0)
                     {
@@ -4046,8 +4042,7 @@ namespace DocumentTools
                         int end = Math.Min(int.Parse(Range_End), maxLength);
                         for (int i = int.Parse(Range_Start) - 1; i < end; i++)
                         {
-                            Aspose.Slides.ISlide slide = singlePresentationSlideCollection[i];
-                            presentationPPTX.Slides.AddClone(slide);
+                            presentationPPTX.Slides.AddClone(singlePresentationSlideCollection[i]);
                         }
                         presentationPPTX.Save(newFile, Aspose.Slides.Export.SaveFormat.Pptx);
                     }
@@ -4156,51 +4151,51 @@ namespace DocumentTools
                     {
                         case 0:
                             CheckCode = ResultArray[0];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                         case 1:
                             CheckCode = ResultArray[1];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                         case 2:
                             CheckCode = ResultArray[2];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                         case 3:
                             CheckCode = ResultArray[3];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                         case 4:
                             CheckCode = ResultArray[4];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                         case 5:
                             CheckCode = ResultArray[5];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                         case 6:
                             CheckCode = ResultArray[6];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                         case 7:
                             CheckCode = ResultArray[7];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                         case 8:
                             CheckCode = ResultArray[8];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                         case 9:
                             CheckCode = ResultArray[9];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                         case 10:
                             CheckCode = ResultArray[10];
-                            isChinaCheck = c17.ToString() == CheckCode;
+                            isChinaCheck = c17 == CheckCode;
                             break;
                     }
                     //-------------------------
-                    ret_info = new Tuple<string, string, string, bool, string>(birthday, sex, personage, isChinaCheck, CheckCode.ToString());
+                    ret_info = new Tuple<string, string, string, bool, string>(birthday, sex, personage, isChinaCheck, CheckCode);
 
                 }
             }
