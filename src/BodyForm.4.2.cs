@@ -441,7 +441,7 @@ namespace DocumentTools
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void SelectHtml2PdfFiles_Click(object sender, EventArgs e)
+		private void SelectWord2EpubFiles_Click(object sender, EventArgs e)
 		{
 			UI.AddWord2EPUBFiles();
 		}
@@ -452,7 +452,7 @@ namespace DocumentTools
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void ConvertHTML2PDF_Click(object sender, EventArgs e)
+		private void ConvertWord2Epub_Click(object sender, EventArgs e)
 		{
 			Task.Run(() =>
 			{
@@ -669,7 +669,7 @@ namespace DocumentTools
 					{
 						// The string switch is case-sensitive, so ".PDF" or ".Docx" falls through
 						// to the unsupported message.
-						string TempInfomation = Path.GetExtension(OriginFilePath) switch
+						Information = Path.GetExtension(OriginFilePath) switch
 						{
 							".pdf" => Util.GetPdfVersion(OriginFilePath),
 							".doc" => Util.GetWordInformation(OriginFilePath),
@@ -680,7 +680,6 @@ namespace DocumentTools
 							".pptx" => Util.GetPPtInformation(OriginFilePath),
 							_ => "暂不支持获取该文件信息"
 						};
-						Information = TempInfomation;
 						// Information is copied out first, and the dialog is shown on the UI
 						// thread.
 						this.BeginInvoke(new Action(() =>

@@ -287,7 +287,7 @@ namespace DocumentTools
 			this.ConvertWord2Epub.Tag = "anchor_right_bottom";
 			this.ConvertWord2Epub.Text = "开始处理";
 			this.ConvertWord2Epub.UseVisualStyleBackColor = true;
-			this.ConvertWord2Epub.Click += new System.EventHandler(this.ConvertHTML2PDF_Click);
+			this.ConvertWord2Epub.Click += new System.EventHandler(this.ConvertWord2Epub_Click);
 			// 
 			// SelectWord2EpubFiles
 			// 
@@ -300,7 +300,7 @@ namespace DocumentTools
 			this.SelectWord2EpubFiles.Tag = "anchor_left_bottom";
 			this.SelectWord2EpubFiles.Text = "选择文件";
 			this.SelectWord2EpubFiles.UseVisualStyleBackColor = true;
-			this.SelectWord2EpubFiles.Click += new System.EventHandler(this.SelectHtml2PdfFiles_Click);
+			this.SelectWord2EpubFiles.Click += new System.EventHandler(this.SelectWord2EpubFiles_Click);
 			// 
 			// Word2EPUBFileList
 			// 

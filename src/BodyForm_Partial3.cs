@@ -217,12 +217,12 @@ namespace DocumentTools
             resources.ApplyResources(this.ConvertWord2Epub, "ConvertWord2Epub");
             this.ConvertWord2Epub.Name = "ConvertWord2Epub";
             this.ConvertWord2Epub.UseVisualStyleBackColor = true;
-            this.ConvertWord2Epub.Click += new System.EventHandler(this.ConvertHTML2PDF_Click);
+            this.ConvertWord2Epub.Click += new System.EventHandler(this.ConvertWord2Epub_Click);
             // SelectWord2EpubFiles
             resources.ApplyResources(this.SelectWord2EpubFiles, "SelectWord2EpubFiles");
             this.SelectWord2EpubFiles.Name = "SelectWord2EpubFiles";
             this.SelectWord2EpubFiles.UseVisualStyleBackColor = true;
-            this.SelectWord2EpubFiles.Click += new System.EventHandler(this.SelectHtml2PdfFiles_Click);
+            this.SelectWord2EpubFiles.Click += new System.EventHandler(this.SelectWord2EpubFiles_Click);
             // Word2EPUBFileList
             resources.ApplyResources(this.Word2EPUBFileList, "Word2EPUBFileList");
             this.Word2EPUBFileList.HideSelection = false;
