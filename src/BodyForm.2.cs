@@ -237,8 +237,7 @@ namespace DocumentTools
         {
             // Result waits on the UI thread until the files have been added, then shows how many
             // files are waiting.
-            var toltalCount = UI.AddWordFiles();
-            this.StatusText.Text = string.Format("{0}个待转换文档", toltalCount.Result);
+            this.StatusText.Text = string.Format("{0}个待转换文档", UI.AddWordFiles().Result);
         }
         /// <summary>
         /// 转换Word为Pdf
@@ -599,8 +598,7 @@ namespace DocumentTools
             // The exact type test means a control derived from ListView would not match.
             if (this.ListViewRightMenu.SourceControl.GetType() == typeof(ListView))
             {
-                var _t = this.ListViewRightMenu.SourceControl as ListView;
-                UI.RemoveListViewItem(false, _t);
+                UI.RemoveListViewItem(false, this.ListViewRightMenu.SourceControl as ListView);
             }
         }
 
@@ -608,8 +606,7 @@ namespace DocumentTools
         {
             if (this.ListViewRightMenu.SourceControl.GetType() == typeof(ListView))
             {
-                var _t = this.ListViewRightMenu.SourceControl as ListView;
-                UI.RemoveListViewItem(true, _t);
+                UI.RemoveListViewItem(true, this.ListViewRightMenu.SourceControl as ListView);
             }
         }
 

@@ -134,14 +134,14 @@ namespace DocumentTools
 
             ConvertPdfComplianceVersion.DataSource = Enum.GetNames(typeof(PdfFormat));
 
-            DataTable Image2PDFVersion = new DataTable();
-            Image2PDFVersion.Columns.Add("DisplayValue");
-            Image2PDFVersion.Columns.Add("RealValue");
-            Image2PDFVersion.Rows.Add(new object[] { "自动", false });
-            Image2PDFVersion.Rows.Add(new object[] { "横排", true });
-            Image2PDFVersion.Rows.Add(new object[] { "竖排", false });
+            DataTable Image2PDFDataTable = new DataTable();
+            Image2PDFDataTable.Columns.Add("DisplayValue");
+            Image2PDFDataTable.Columns.Add("RealValue");
+            Image2PDFDataTable.Rows.Add(new object[] { "自动", false });
+            Image2PDFDataTable.Rows.Add(new object[] { "横排", true });
+            Image2PDFDataTable.Rows.Add(new object[] { "竖排", false });
 
-            Image2PDFCombox.DataSource = Image2PDFVersion;
+            Image2PDFCombox.DataSource = Image2PDFDataTable;
             Image2PDFCombox.DisplayMember = "DisplayValue";
             Image2PDFCombox.ValueMember = "RealValue";
 
@@ -359,12 +359,12 @@ namespace DocumentTools
             votepageIndexCombox.ValueMember = "RealValue";
             votepageIndexCombox.DataSource = PageIndexSelect;
 
-            var WordColorModeCombox = new DataTable();
-            WordColorModeCombox.Columns.Add("DisplayValue");
-            WordColorModeCombox.Columns.Add("RealValue");
-            WordColorModeCombox.Rows.Add(new object[] { "彩色", ColorMode.Normal });
-            WordColorModeCombox.Rows.Add(new object[] { "黑白", ColorMode.Grayscale });
-            word2pdf_colorMode.DataSource = WordColorModeCombox;
+            var Word2PDFColorModeItemSource = new DataTable();
+            Word2PDFColorModeItemSource.Columns.Add("DisplayValue");
+            Word2PDFColorModeItemSource.Columns.Add("RealValue");
+            Word2PDFColorModeItemSource.Rows.Add(new object[] { "彩色", ColorMode.Normal });
+            Word2PDFColorModeItemSource.Rows.Add(new object[] { "黑白", ColorMode.Grayscale });
+            word2pdf_colorMode.DataSource = Word2PDFColorModeItemSource;
             word2pdf_colorMode.DisplayMember = "DisplayValue";
             word2pdf_colorMode.ValueMember = "RealValue";
 

@@ -377,11 +377,9 @@ namespace DocumentTools
                                 // spelled as enum member names, case included. Any other text
                                 // throws, and nothing here catches it, which ends the batch at
                                 // that item. The same holds for every Enum.Parse below.
-                                object enumitem = Enum.Parse
-                                    (typeof(Aspose.Words.Saving.PdfCompliance), BodyForm.MainForm.PDFComplianceBox.SelectedItem.ToString());
                                 Util.ConvertWord2Pdf
                                     (SourceFilePath, TargetSaveFilePath, TempDocxPath,
-                                    (Aspose.Words.Saving.PdfCompliance)enumitem,
+                                    (Aspose.Words.Saving.PdfCompliance)Enum.Parse(typeof(Aspose.Words.Saving.PdfCompliance), BodyForm.MainForm.PDFComplianceBox.SelectedItem.ToString()),
                                     (Aspose.Words.Settings.MsWordVersion)Enum.Parse(typeof(Aspose.Words.Settings.MsWordVersion), BodyForm.MainForm.Word2PDFOptimizCombox.SelectedItem.ToString()),
                                     BodyForm.MainForm.word2pdf_need_update_fields.Checked,
                                     (Aspose.Words.Saving.ColorMode)Enum.Parse(typeof(Aspose.Words.Saving.ColorMode), BodyForm.MainForm.word2pdf_colorMode.SelectedValue.ToString()),
@@ -476,7 +474,7 @@ namespace DocumentTools
                                     SourceFilePath,
                                     TargetSaveFilePath,
                                     BodyForm.MainForm.PdfWaterMarkText.Text,
-                                    float.Parse(BodyForm.MainForm.PdfWaterMarkOpcityNumber.Text.ToString()),
+                                    float.Parse(BodyForm.MainForm.PdfWaterMarkOpcityNumber.Text),
                                     BodyForm.MainForm.PdfWaterMarkRotateDegNumber.Text,
                                     BodyForm.MainForm.PdfWaterMarkHorSetting.SelectedIndex,
                                     BodyForm.MainForm.PDFWaterMarkVerSetting.SelectedIndex,
@@ -492,15 +490,13 @@ namespace DocumentTools
                                 Util.RemovePdfWaterMark(SourceFilePath, TargetSaveFilePath);
                                 break;
                             case ConvertFileType.PPT2PDF:
-                                object notepage = Enum.Parse(typeof(Aspose.Slides.Export.NotesPositions), BodyForm.MainForm.ExportNotePageCombox.SelectedValue.ToString());
-
                                 Util.ConvertPPT2PDF(
                                     SourceFilePath,
                                     TargetSaveFilePath,
                                     BodyForm.MainForm.DrawBlackLine.Checked,
                                     BodyForm.MainForm.ConvertPPT2PDFPassword.Text.Trim(),
                                     BodyForm.MainForm.ExportHiddenPage.Checked,
-                                    (Aspose.Slides.Export.NotesPositions)notepage
+                                    (Aspose.Slides.Export.NotesPositions)Enum.Parse(typeof(Aspose.Slides.Export.NotesPositions), BodyForm.MainForm.ExportNotePageCombox.SelectedValue.ToString())
                                     );
                                 break;
                             case ConvertFileType.PDF2PPT:
@@ -513,11 +509,10 @@ namespace DocumentTools
                                     );
                                 break;
                             case ConvertFileType.ConvertPdfCompliance:
-                                object pdfversionitem = Enum.Parse(typeof(Aspose.Pdf.PdfFormat), BodyForm.MainForm.ConvertPdfComplianceVersion.SelectedItem.ToString());
                                 Util.ConvertPdfCompliance(
                                     SourceFilePath,
                                     TargetSaveFilePath,
-                                    (Aspose.Pdf.PdfFormat)pdfversionitem
+                                    (Aspose.Pdf.PdfFormat)Enum.Parse(typeof(Aspose.Pdf.PdfFormat), BodyForm.MainForm.ConvertPdfComplianceVersion.SelectedItem.ToString())
                                     );
                                 break;
                             case ConvertFileType.CompressPDF:
@@ -543,9 +538,9 @@ namespace DocumentTools
                                 // Checked means the output takes ExtensionString. Otherwise it
                                 // keeps the source extension, so "a.png" stays "a.png" inside the
                                 // chosen folder.
-                                bool Type = BodyForm.MainForm.CompressImage_NotUseSelfExt.Checked;
+                                bool UseChosenExtension = BodyForm.MainForm.CompressImage_NotUseSelfExt.Checked;
                                 var FilePath = string.Empty;
-                                if (Type)
+                                if (UseChosenExtension)
                                 {
 
                                     FilePath = TargetSaveFilePath;
@@ -642,9 +637,7 @@ namespace DocumentTools
 
                         if (File.Exists(TargetSaveFilePath))
                         {
-                            var GetTargetSaveFileInfo = new FileInfo(TargetSaveFilePath);
-
-                            ListViewControl.Items[ConvertLoops].SubItems.Add(Util.GetFileSizeDisplayString(GetTargetSaveFileInfo.Length));
+                            ListViewControl.Items[ConvertLoops].SubItems.Add(Util.GetFileSizeDisplayString(new FileInfo(TargetSaveFilePath).Length));
                             ListViewControl.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
                         }
 
@@ -780,11 +773,11 @@ namespace DocumentTools
                 if (Index < ListViewControl.Items.Count - 1)
                 {
 
-                    var Index1 = ListViewControl.Items[Index];
-                    var Index2 = ListViewControl.Items[Index + 1];
+                    var SelectedRow = ListViewControl.Items[Index];
+                    var RowBelow = ListViewControl.Items[Index + 1];
 
                     ListViewControl.BeginUpdate();
-                    (Index1.Text, Index2.Text) = (Index2.Text, Index1.Text);
+                    (SelectedRow.Text, RowBelow.Text) = (RowBelow.Text, SelectedRow.Text);
                     ListViewControl.Items[Index + 1].Selected = true;
 
                     ListViewControl.Items[Index + 1].EnsureVisible();
@@ -811,12 +804,12 @@ namespace DocumentTools
                 if (Index > 0)
                 {
 
-                    var Index1 = ListViewControl.Items[Index];
-                    var Index2 = ListViewControl.Items[Index - 1];
+                    var SelectedRow = ListViewControl.Items[Index];
+                    var RowAbove = ListViewControl.Items[Index - 1];
                     ListViewControl.BeginUpdate();
 
                     //调换行
-                    (Index1.Text, Index2.Text) = (Index2.Text, Index1.Text);
+                    (SelectedRow.Text, RowAbove.Text) = (RowAbove.Text, SelectedRow.Text);
 
                     ListViewControl.Items[Index - 1].Selected = true;
 
