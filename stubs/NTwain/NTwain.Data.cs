@@ -1,6 +1,6 @@
 // 替身 (stand-in) for NTwain's data types (namespace NTwain.Data), not served. Plain stand-in: the
 // values of the stand-in device in TwainSession.cs. Only the members the TWAIN tab uses
-// (BodyForm.3.cs); BoolType is spelled TRUE/FALSE as the program writes it.
+// (BodyForm.ScanReplaceMergeHandlers.cs); BoolType is spelled TRUE/FALSE as the program writes it.
 using System.Globalization;
 using System.Reflection;
 
