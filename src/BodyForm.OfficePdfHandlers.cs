@@ -420,7 +420,7 @@ namespace DocumentTools
                     if (MarkDupName.Checked)
                     {
                         //将重复姓名所在行进行着色
-                        Task.Run(() =>
+                        this.BeginInvoke(() =>
                         {
                             // Clears any earlier highlighting by painting the whole text in the
                             // box's own background before the new duplicates are marked.
@@ -431,15 +431,17 @@ namespace DocumentTools
                             // repeated name are marked, not just the second one. For lines A, B,
                             // A, A the set becomes {0, 2, 3}. The HashSet keeps an index from
                             // being coloured twice when it matches several lines.
-                            for (int i = 0; i < this.TargetTextBox.Lines.Length; i++)
+                            // Lines builds a new array on every read, so it is read once here.
+                            var NameLines = this.TargetTextBox.Lines;
+                            for (int i = 0; i < NameLines.Length; i++)
                             {
-                                var item = this.TargetTextBox.Lines[i];
-                                for (int j = i + 1; j < this.TargetTextBox.Lines.Length; j++)
+                                var item = NameLines[i];
+                                for (int j = i + 1; j < NameLines.Length; j++)
                                 {
                                     // string.Equals is an exact ordinal comparison, so names
                                     // differing only in spacing or letter case are not treated as
                                     // duplicates.
-                                    if (item.Equals(this.TargetTextBox.Lines[j]))
+                                    if (item.Equals(NameLines[j]))
                                     {
                                         _dupIndex.Add(i);
                                         _dupIndex.Add(j);
@@ -546,14 +548,17 @@ namespace DocumentTools
                     {
                         try
                         {
-                            (sender as Button).Enabled = false;
+                            this.Invoke(() => (sender as Button).Enabled = false);
                             // The target directory is taken before merging so the prompt at the
                             // end can open it.
                             var MeregeDirectory = Path.GetDirectoryName(MeregePdfFileName);//合并后的PDF目录路径
-                            this.MeregePdfFileStatusText.Text = "正在合并中...";
+                            this.Invoke(() => this.MeregePdfFileStatusText.Text = "正在合并中...");
                             Util.MergerPdfFIle(MeregePdfFiles.Result, MeregePdfFileName);
-                            this.MeregePdfFileStatusText.Text = "合并完毕，右键名称可移除文件";
-                            (sender as Button).Enabled = true;
+                            this.Invoke(() =>
+                            {
+                                this.MeregePdfFileStatusText.Text = "合并完毕，右键名称可移除文件";
+                                (sender as Button).Enabled = true;
+                            });
                             // The merged file is opened with its associated program before the
                             // prompt about its folder is shown.
                             if (this.OpenMeregePdfFile.Checked)

@@ -178,13 +178,53 @@ namespace DocumentTools.Tests
         [Fact]
         public void NamesCopiedAndDuplicatesHighlighted()
         {
+            var target = fx.Get<RichTextBox>("TargetTextBox");
+            bool offUiThread = false;
+            InvalidateEventHandler painted = (s, e) => offUiThread |= fx.Form.InvokeRequired;
+            // 姓名页显示着: 文本框有窗口句柄, 着色时重绘
+            fx.Ui(() => { fx.Get<TabControl>("MainTabPage").SelectedTab = fx.Get<TabPage>("TabPage_05"); target.Invalidated += painted; });
             ConvertNames("张三\n李四\n张三", copy: true, mark: true);
             Assert.Equal("[已复制到剪贴板]", fx.Ui(() => fx.Get<Label>("NameAutoCopyStatusText").Text));
             Assert.Equal("张三\r\n李四\r\n张三", fx.Ui(() => Clipboard.GetText()));
-            // 重复的姓名在后台线程上逐行选中并着色, 最后停在最后一个重复行 (Mono 的 RichTextBox 只记下 SelectionBackColor, 不绘制)
-            var target = fx.Get<RichTextBox>("TargetTextBox");
+            // 重复的姓名在界面线程上逐行选中并着色, 最后停在最后一个重复行 (Mono 的 RichTextBox 只记下 SelectionBackColor, 不绘制)
             fx.WaitFor(() => target.SelectionBackColor == Color.Red && target.SelectionStart == target.GetFirstCharIndexFromLine(2) && target.SelectedText == "张三");
-            Thread.Sleep(500);   // 任务最后还要 Focus 和 Refresh
+            Thread.Sleep(500);   // 最后还要 Focus 和 Refresh
+            fx.Ui(() => target.Invalidated -= painted);
+            Assert.False(offUiThread);
+        }
+
+        // ---- 合并PDF ----
+
+        [Fact]
+        public void MergePdfButtonAndStatusChangedOnTheUiThread()
+        {
+            var list = fx.Get<ListView>("MergePdfFileView");
+            var button = fx.Get<Button>("MeregePdfFileButtonConvert");
+            var status = fx.Get<Label>("MeregePdfFileStatusText");
+            bool offUiThread = false;
+            EventHandler changed = (s, e) => offUiThread |= fx.Form.InvokeRequired;
+            fx.Ui(() =>
+            {
+                list.Items.Clear();
+                foreach (string name in new[] { "a.pdf", "b.pdf" })
+                {
+                    var doc = new PdfSharp.Pdf.PdfDocument();
+                    doc.AddPage();
+                    doc.Save(P(name));
+                    list.Items.Add(P(name)).SubItems.Add(Util.GetNowDateTime());
+                }
+                fx.Get<CheckBox>("OpenMeregePdfFile").Checked = false;
+                button.EnabledChanged += changed;
+                status.TextChanged += changed;
+            });
+            fx.AnswerNo = true;
+            fx.SaveAs = P("merged.pdf");
+            fx.Click("MeregePdfFileButtonConvert_Click", button);
+            fx.WaitFor(() => fx.LastMessage() == "合并完毕，是否需要打开合并文件所在目录？", 60);
+            fx.Ui(() => { button.EnabledChanged -= changed; status.TextChanged -= changed; });
+            Assert.False(offUiThread);
+            Assert.Equal(new object[] { "合并完毕，右键名称可移除文件", true }, fx.Ui(() => new object[] { status.Text, button.Enabled }));
+            Assert.Equal(2, PdfSharp.Pdf.IO.PdfReader.Open(P("merged.pdf"), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
         }
 
         [Fact]
